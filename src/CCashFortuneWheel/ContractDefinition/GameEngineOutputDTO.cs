@@ -1,0 +1,16 @@
+using Nethereum.ABI.FunctionEncoding.Attributes;
+
+namespace Domain.CCashFortuneWheel.ContractDefinition
+{
+    public class GameEngineOutputDTO : GameEngineOutputDTOBase { }
+
+    /// <summary>
+    /// Output of a getter that returns one unnamed address.
+    /// </summary>
+    [FunctionOutput]
+    public class GameEngineOutputDTOBase : IFunctionOutputDTO
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+    }
+}

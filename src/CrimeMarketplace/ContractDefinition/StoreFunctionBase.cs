@@ -1,0 +1,19 @@
+using System.Numerics;
+using Nethereum.Hex.HexTypes;
+using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Contracts;
+using Domain.CrimeMarketplace.ContractDefinition;
+using System.Numerics;
+
+namespace Domain.CrimeMarketplace.ContractDefinition
+{
+    /// <summary>
+    /// Message for the contract's parameterless "store" call. Its single output is an address,
+    /// decoded by StoreOutputDTO.
+    /// </summary>
+    [Function("store", "address")]
+    public class StoreFunctionBase : FunctionMessage
+    {
+    
+    }
+}

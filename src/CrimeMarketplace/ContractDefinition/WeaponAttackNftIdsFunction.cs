@@ -1,0 +1,26 @@
+using System.Numerics;
+using Nethereum.Hex.HexTypes;
+using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Contracts;
+using Domain.CrimeMarketplace.ContractDefinition;
+using System.Numerics;
+
+namespace Domain.CrimeMarketplace.ContractDefinition
+{
+    public partial class WeaponAttackNftIdsFunction : WeaponAttackNftIdsFunctionBase { }
+
+    /// <summary>
+    /// Function signature and return type must match the contract ABI, or the call selector and
+    /// decoding will be wrong.
+    /// </summary>
+    [Function("weaponAttackNftIds", "uint256")]
+    public class WeaponAttackNftIdsFunctionBase : FunctionMessage
+    {
+        /// <summary>
+        /// Encoded as the only uint256 argument. With an empty name, the position number alone
+        /// places it.
+        /// </summary>
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Numerics;
+using Nethereum.Hex.HexTypes;
+using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Contracts;
+using System.Numerics;
+
+namespace Domain.CrimeMarketplace.ContractDefinition
+{
+    public partial class WeaponAttackNftIdsOutputDTO : WeaponAttackNftIdsOutputDTOBase { }
+
+    /// <summary>
+    /// One uint256 value, the only return value.
+    /// </summary>
+    [FunctionOutput]
+    public class WeaponAttackNftIdsOutputDTOBase : IFunctionOutputDTO
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+}

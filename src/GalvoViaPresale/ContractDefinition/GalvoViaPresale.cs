@@ -1,0 +1,350 @@
+using System;
+using System.Collections.Generic;
+using System.Numerics;
+using Nethereum.Contracts;
+using Nethereum.Hex.HexTypes;
+using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Web3;
+using Nethereum.RPC.Eth.DTOs;
+using Nethereum.Contracts.CQS;
+using Nethereum.Contracts.ContractHandlers;
+using Nethereum.Contracts.Services;
+using Domain.GalvoViaPresale.ContractDefinition;
+
+namespace Domain.GalvoViaPresale.ContractDefinition
+{
+    public class TransferTokenToOwnerFunction : TransferTokenToOwnerFunctionBase { }
+    
+    [Function("transferTokenToOwner")]
+    public class TransferTokenToOwnerFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class WhitelistedUsersFunction : WhitelistedUsersFunctionBase { }
+    
+    /// <summary>
+    /// The "bool" in the attribute only names the ABI return type; the call result is decoded
+    /// through WhitelistedUsersOutputDTO, not through this message.
+    /// </summary>
+    [Function("whitelistedUsers", "bool")]
+    public class WhitelistedUsersFunctionBase : FunctionMessage
+    {
+        /// <summary>
+        /// Public mapping getter: the buyer address is the mapping key, and its empty name matches
+        /// the contract's unnamed getter argument, so the property is called ReturnValue1.
+        /// </summary>
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+    
+    public class StoreFunction : StoreFunctionBase { }
+    
+    [Function("store", "address")]
+    public class StoreFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class SetWhitelistedUsersFunction : SetWhitelistedUsersFunctionBase { }
+    
+    [Function("setWhitelistedUsers")]
+    public class SetWhitelistedUsersFunctionBase : FunctionMessage
+    {
+        /// <summary>
+        /// Encoded as a dynamic address array; an empty list still encodes validly and is sent as a
+        /// zero-length array.
+        /// </summary>
+        [Parameter("address[]", "addresses", 1)]
+        public virtual List<string> Addresses {get; set;}
+    }
+    
+    public class SoldSupplyFunction : SoldSupplyFunctionBase { }
+    
+    [Function("soldSupply", "uint256")]
+    public class SoldSupplyFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class TimestampStartFunction : TimestampStartFunctionBase { }
+    
+    [Function("timestampStart", "uint64")]
+    public class TimestampStartFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class TransferStableToOwnerFunction : TransferStableToOwnerFunctionBase { }
+    
+    [Function("transferStableToOwner")]
+    public class TransferStableToOwnerFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    /// <summary>
+    /// "Suppply" keeps the triple p because the function selector is hashed from the exact contract
+    /// name; correcting the spelling would call a function that does not exist.
+    /// </summary>
+    public class TotalSuppplyAmountFunction : TotalSuppplyAmountFunctionBase { }
+    
+    /// <summary>
+    /// The name in this attribute must match the contract signature character for character, or the
+    /// selector will differ.
+    /// </summary>
+    [Function("totalSuppplyAmount", "uint256")]
+    public class TotalSuppplyAmountFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class WhitelistDurationPeriodFunction : WhitelistDurationPeriodFunctionBase { }
+    
+    [Function("whitelistDurationPeriod", "uint64")]
+    public class WhitelistDurationPeriodFunctionBase : FunctionMessage
+    {
+
+    }
+    
+    public class TokensBoughtFunction : TokensBoughtFunctionBase { }
+    
+    [Function("tokensBought", "uint256")]
+    public class TokensBoughtFunctionBase : FunctionMessage
+    {
+        /// <summary>
+        /// Mapping key for the per-buyer purchased amount; the value comes back in
+        /// TokensBoughtOutputDTO.
+        /// </summary>
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+    
+    public class InitializedEventDTO : InitializedEventDTOBase { }
+
+    [Event("Initialized")]
+    public class InitializedEventDTOBase : IEventDTO
+    {
+        /// <summary>
+        /// uint8 decodes into a byte, so this reads the whole 0 to 255 range without overflow.
+        /// </summary>
+        [Parameter("uint8", "version", 1, false )]
+        public virtual byte Version {get; set;}
+    }
+
+    public class PausedEventDTO : PausedEventDTOBase { }
+
+    [Event("Paused")]
+    public class PausedEventDTOBase : IEventDTO
+    {
+        /// <summary>
+        /// The false flag marks the account as non-indexed, so it is decoded from the log data
+        /// rather than from a topic; changing it would break decoding of these events.
+        /// </summary>
+        [Parameter("address", "account", 1, false )]
+        public virtual string Account {get; set;}
+    }
+
+    public class UnpausedEventDTO : UnpausedEventDTOBase { }
+
+    [Event("Unpaused")]
+    public class UnpausedEventDTOBase : IEventDTO
+    {
+        /// <summary>
+        /// Same layout as Paused, so both events decode the same way; only the event signature
+        /// tells them apart.
+        /// </summary>
+        [Parameter("address", "account", 1, false )]
+        public virtual string Account {get; set;}
+    }
+
+    
+    public class WhitelistedUsersOutputDTO : WhitelistedUsersOutputDTOBase { }
+
+    [FunctionOutput]
+    public class WhitelistedUsersOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("bool", "", 1)]
+        public virtual bool ReturnValue1 {get; set;}
+    }
+
+    public class StoreOutputDTO : StoreOutputDTOBase { }
+
+    [FunctionOutput]
+    public class StoreOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+
+    public class SoldSupplyOutputDTO : SoldSupplyOutputDTOBase { }
+
+    [FunctionOutput]
+    public class SoldSupplyOutputDTOBase : IFunctionOutputDTO 
+    {
+        /// <summary>
+        /// uint256 values can exceed any fixed-size C# integer, so BigInteger is required here.
+        /// </summary>
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class TotalSuppplyAmountOutputDTO : TotalSuppplyAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class TotalSuppplyAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class WhitelistDurationPeriodOutputDTO : WhitelistDurationPeriodOutputDTOBase { }
+
+    [FunctionOutput]
+    public class WhitelistDurationPeriodOutputDTOBase : IFunctionOutputDTO 
+    {
+        /// <summary>
+        /// uint64 maps exactly onto ulong, so no value is lost; the contract defines the unit.
+        /// </summary>
+        [Parameter("uint64", "", 1)]
+        public virtual ulong ReturnValue1 {get; set;}
+    }
+
+    public class TokensBoughtOutputDTO : TokensBoughtOutputDTOBase { }
+
+    [FunctionOutput]
+    public class TokensBoughtOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    /// <summary>
+    /// The output DTOs from here on have no matching function message in this file, so a query
+    /// using them needs a message defined elsewhere.
+    /// </summary>
+    public class CGoldAddressOutputDTO : CGoldAddressOutputDTOBase { }
+
+    [FunctionOutput]
+    public class CGoldAddressOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+
+    public class GetCGoldPurchaseAmountOutputDTO : GetCGoldPurchaseAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class GetCGoldPurchaseAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        /// <summary>
+        /// Unlike the other outputs, this one is named in the ABI, so the property takes the ABI
+        /// name instead of ReturnValue1.
+        /// </summary>
+        [Parameter("uint256", "presaleTokenAmount", 1)]
+        public virtual BigInteger PresaleTokenAmount {get; set;}
+    }
+
+    public class MaxCGoldAmountOutputDTO : MaxCGoldAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class MaxCGoldAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class PayWithTokenAddressOutputDTO : PayWithTokenAddressOutputDTOBase { }
+
+    [FunctionOutput]
+    public class PayWithTokenAddressOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+
+    public class MaxPayWithTokenAmountOutputDTO : MaxPayWithTokenAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class MaxPayWithTokenAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class MinCGoldAmountOutputDTO : MinCGoldAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class MinCGoldAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class MinPayWithTokenAmountOutputDTO : MinPayWithTokenAmountOutputDTOBase { }
+
+    [FunctionOutput]
+    public class MinPayWithTokenAmountOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class PausedOutputDTO : PausedOutputDTOBase { }
+
+    [FunctionOutput]
+    public class PausedOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("bool", "", 1)]
+        public virtual bool ReturnValue1 {get; set;}
+    }
+
+    public class PricePerTokenInStableOutputDTO : PricePerTokenInStableOutputDTOBase { }
+
+    [FunctionOutput]
+    public class PricePerTokenInStableOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 {get; set;}
+    }
+
+    public class TimestampStartOutputDTO : TimestampStartOutputDTOBase { }
+
+    [FunctionOutput]
+    public class TimestampStartOutputDTOBase : IFunctionOutputDTO 
+    {
+        /// <summary>
+        /// Kept as ulong; converting it to a signed or DateTime value must check the range first,
+        /// because a uint64 can exceed long.MaxValue.
+        /// </summary>
+        [Parameter("uint64", "", 1)]
+        public virtual ulong ReturnValue1 {get; set;}
+    }
+
+    public class PresaleDurationOutputDTO : PresaleDurationOutputDTOBase { }
+
+    [FunctionOutput]
+    public class PresaleDurationOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint64", "", 1)]
+        public virtual ulong ReturnValue1 {get; set;}
+    }
+
+    public class PauseAfterEndingDurationOutputDTO : PauseAfterEndingDurationOutputDTOBase { }
+
+    [FunctionOutput]
+    public class PauseAfterEndingDurationOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint64", "", 1)]
+        public virtual ulong ReturnValue1 {get; set;}
+    }
+
+    public class RouterAddressOutputDTO : RouterAddressOutputDTOBase { }
+
+    [FunctionOutput]
+    public class RouterAddressOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 {get; set;}
+    }
+}

@@ -1,0 +1,21 @@
+namespace Domain.Models.Entities
+{
+    public struct AvailableUserReward
+    {
+        public int IndexPool { get; set; }
+        public string PoolName { get; set; }
+        public bool HasReward { get; set; }
+        public bool IsDorteVikPool { get; set; }
+        /// <summary>
+        /// Parameter order differs from property order: name, reward flag, index, then dortevik
+        /// flag.
+        /// </summary>
+        public AvailableUserReward(string _poolName, bool hasReward, int _indexPool, bool _isDorteVik)
+        {
+            PoolName = _poolName;
+            HasReward = hasReward;
+            IndexPool = _indexPool;
+            IsDorteVikPool = _isDorteVik;
+        }
+    }
+}
