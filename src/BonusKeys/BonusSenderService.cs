@@ -1,4 +1,3 @@
-using Domain.Base;
 using Domain.CrimerInfo;
 using Domain.Extensions;
 using Domain.Models.Entities;
@@ -90,7 +89,7 @@ namespace Domain.BonusKeys
                 var function = new Domain.CrimerInfo.ContractDefinition.GetBonustTokenFromOwnerFunction
                 {
                     Recipient = address,
-                    BonusAmount = bonusKey.Amount.ToBigInteger(),
+                    BonusAmount = bonusKey.Amount.ToBigInteger(18),
                     FromAddress = web3.TransactionManager.Account.Address,
                     GasPrice = (await web3.Eth.GasPrice.SendRequestAsync())
                 };

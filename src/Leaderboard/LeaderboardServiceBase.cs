@@ -6,6 +6,7 @@ using Domain.DorteVikGame;
 using Domain.Enums;
 using Domain.GraphQl;
 using Domain.Models.Entities;
+using OrderByTypes = Domain.Enums.OrderByTypes;
 
 namespace Domain.Leaderboard
 {

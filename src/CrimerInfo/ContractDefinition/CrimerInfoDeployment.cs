@@ -4,7 +4,6 @@ using Nethereum.ABI.FunctionEncoding.Attributes;
 using Nethereum.Web3;
 using Nethereum.RPC.Eth.DTOs;
 using Nethereum.Contracts.CQS;
-using Nethereum.Contracts.DTOs;
 using Nethereum.Contracts;
 using Domain.CrimerInfo.ContractDefinition;
 

@@ -4,7 +4,7 @@ namespace Domain.DorteVikGame.ContractDefinition
     using Nethereum.Hex.HexTypes;
     using Nethereum.ABI.FunctionEncoding.Attributes;
 
-    public class TopWeaponsOverallRewardsOutputDTO : TopWeaponsOverallRewardsOutputDTOBase { }
+    public partial class TopWeaponsOverallRewardsOutputDTO : TopWeaponsOverallRewardsOutputDTOBase { }
 
     [FunctionOutput]
     public class TopWeaponsOverallRewardsOutputDTOBase : IFunctionOutputDTO 

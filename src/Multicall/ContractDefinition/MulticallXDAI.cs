@@ -104,7 +104,7 @@ namespace Domain.Multicall.ContractDefinition
     /// Both hash outputs share the same bytes32 layout but stay separate types so each function
     /// call keeps its own output type.
     /// </summary>
-    public class GetBlockHashOutputDTO : GetBlockHashOutputDTOBase { }
+    public partial class GetBlockHashOutputDTO : GetBlockHashOutputDTOBase { }
 
     public class GetLastBlockHashOutputDTO : GetLastBlockHashOutputDTOBase { }
 }

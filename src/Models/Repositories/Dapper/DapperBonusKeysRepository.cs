@@ -106,5 +106,87 @@ namespace Domain.Models.Repositories.Dapper
 				return await db.ExecuteAsync(q, asset) > 0;
 			}
 		}
+
+		public IEnumerable<BonusKey> GetUnused()
+		{
+			return GetUnusedAsync().GetAwaiter().GetResult();
+		}
+
+		public bool AddMany(IEnumerable<BonusKey> assets)
+		{
+			return AddManyAsync(assets).GetAwaiter().GetResult();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public IEnumerable<BonusKey> Get()
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public Task<IEnumerable<BonusKey>> GetAsync()
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public BonusKey GetByKey(string key)
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public bool Add(BonusKey asset)
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public bool Update(BonusKey asset)
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public bool DeleteByKey(string key)
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public Task<bool> DeleteByKeyAsync(string key)
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public bool DeleteAll()
+		{
+			throw new NotImplementedException();
+		}
+
+		/// <summary>
+		/// NOT IMPLEMENTED
+		/// </summary>
+		public Task<bool> DeleteAllAsync()
+		{
+			throw new NotImplementedException();
+		}
 	}
 }
