@@ -1052,7 +1052,6 @@ namespace Domain.GraphQl
         /// </summary>
         public async Task<NftAssetsStatisticsGraphModel> GetTopAmountOfSpinsBySeasonNumber(int seasonNumber)
         {
-            seasonNumber = 2;
             var query = new GraphQLRequest
             {
                 Query = @"
