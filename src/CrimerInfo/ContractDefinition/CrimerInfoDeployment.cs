@@ -22,4 +22,12 @@ namespace Domain.CrimerInfo.ContractDefinition
         /// </summary>
         public CrimerInfoDeployment(string byteCode) : base(byteCode) { }
     }
+
+    public class CrimerInfoDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public CrimerInfoDeploymentBase() : base(BYTECODE) { }
+        public CrimerInfoDeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }

@@ -10,6 +10,178 @@ using Nethereum.Contracts;
 
 namespace Domain.CrimerInfoStorage.ContractDefinition
 {
+    public partial class CrimerInfoStorageDeployment : CrimerInfoStorageDeploymentBase
+    {
+        public CrimerInfoStorageDeployment() : base(BYTECODE) { }
+        public CrimerInfoStorageDeployment(string byteCode) : base(byteCode) { }
+    }
+
+    public class CrimerInfoStorageDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public CrimerInfoStorageDeploymentBase() : base(BYTECODE) { }
+        public CrimerInfoStorageDeploymentBase(string byteCode) : base(byteCode) { }
+    }
+
+    public partial class CCashFortuneWheelFunction : CCashFortuneWheelFunctionBase { }
+
+    [Function("cCashFortuneWheel", "address")]
+    public class CCashFortuneWheelFunctionBase : FunctionMessage { }
+
+    public partial class CrimeBankInteractionFunction : CrimeBankInteractionFunctionBase { }
+
+    [Function("crimeBankInteraction", "address")]
+    public class CrimeBankInteractionFunctionBase : FunctionMessage { }
+
+    public partial class CrimeLootBotFunction : CrimeLootBotFunctionBase { }
+
+    [Function("crimeLootBot", "address")]
+    public class CrimeLootBotFunctionBase : FunctionMessage { }
+
+    public partial class CrimerInfoFunction : CrimerInfoFunctionBase { }
+
+    [Function("crimerInfo", "address")]
+    public class CrimerInfoFunctionBase : FunctionMessage { }
+
+    public partial class CrimerPushBoostFunction : CrimerPushBoostFunctionBase { }
+
+    [Function("crimerPushBoost")]
+    public class CrimerPushBoostFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_of", 1)]
+        public virtual string Of { get; set; }
+        [Parameter("uint256", "_assetId", 2)]
+        public virtual BigInteger AssetId { get; set; }
+    }
+
+    public partial class DorteVikGamePoolsFunction : DorteVikGamePoolsFunctionBase { }
+
+    [Function("dorteVikGamePools", "address")]
+    public class DorteVikGamePoolsFunctionBase : FunctionMessage { }
+
+    public partial class GalvoViaStakingFunction : GalvoViaStakingFunctionBase { }
+
+    [Function("galvoViaStaking", "address")]
+    public class GalvoViaStakingFunctionBase : FunctionMessage { }
+
+    public partial class GetCrimerFunction : GetCrimerFunctionBase { }
+
+    [Function("getCrimer", typeof(GetCrimerOutputDTO))]
+    public class GetCrimerFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_of", 1)]
+        public virtual string Of { get; set; }
+    }
+
+    public partial class GetCrimerAssetsDiscountPercentageFunction : GetCrimerAssetsDiscountPercentageFunctionBase { }
+
+    [Function("getCrimerAssetsDiscountPercentage", "uint256")]
+    public class GetCrimerAssetsDiscountPercentageFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "crimerAddress", 1)]
+        public virtual string CrimerAddress { get; set; }
+    }
+
+    public partial class GetCrimerDorteVikFortuneWheelCooldownFunction : GetCrimerDorteVikFortuneWheelCooldownFunctionBase { }
+
+    [Function("getCrimerDorteVikFortuneWheelCooldown", "uint256")]
+    public class GetCrimerDorteVikFortuneWheelCooldownFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "crimerAddress", 1)]
+        public virtual string CrimerAddress { get; set; }
+    }
+
+    public partial class GetCrimerFarmBoostFunction : GetCrimerFarmBoostFunctionBase { }
+
+    [Function("getCrimerFarmBoost", "uint256")]
+    public class GetCrimerFarmBoostFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "crimerAddress", 1)]
+        public virtual string CrimerAddress { get; set; }
+    }
+
+    public partial class GetIsCrimerBoostExistsFunction : GetIsCrimerBoostExistsFunctionBase { }
+
+    [Function("getIsCrimerBoostExists", "bool")]
+    public class GetIsCrimerBoostExistsFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_crimer", 1)]
+        public virtual string Crimer { get; set; }
+        [Parameter("uint256", "_asset", 2)]
+        public virtual BigInteger Asset { get; set; }
+    }
+
+    public partial class GetIsCrimerBoughtProtectionAtRoundDayFunction : GetIsCrimerBoughtProtectionAtRoundDayFunctionBase { }
+
+    [Function("getIsCrimerBoughtProtectionAtRoundDay", "bool")]
+    public class GetIsCrimerBoughtProtectionAtRoundDayFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_crimer", 1)]
+        public virtual string Crimer { get; set; }
+        [Parameter("uint8", "_roundDay", 2)]
+        public virtual byte RoundDay { get; set; }
+    }
+
+    public partial class GetStealCashCountFunction : GetStealCashCountFunctionBase { }
+
+    [Function("getStealCashCount", "uint256[]")]
+    public class GetStealCashCountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint8", "_roundDay", 1)]
+        public virtual byte RoundDay { get; set; }
+        [Parameter("address[]", "_crimers", 2)]
+        public virtual List<string> Crimers { get; set; }
+        [Parameter("address", "_crimer", 3)]
+        public virtual string Crimer { get; set; }
+    }
+
+    public partial class GetStolenCountFunction : GetStolenCountFunctionBase { }
+
+    [Function("getStolenCount", "uint8")]
+    public class GetStolenCountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint8", "_roundDay", 1)]
+        public virtual byte RoundDay { get; set; }
+        [Parameter("address", "_defense", 2)]
+        public virtual string Defense { get; set; }
+        [Parameter("address", "_attack", 3)]
+        public virtual string Attack { get; set; }
+    }
+
+    public partial class GetTransactionsFunction : GetTransactionsFunctionBase { }
+
+    [Function("getTransactions", "uint256")]
+    public class GetTransactionsFunctionBase : FunctionMessage
+    {
+        [Parameter("uint8", "_roundDay", 1)]
+        public virtual byte RoundDay { get; set; }
+        [Parameter("address", "_of", 2)]
+        public virtual string Of { get; set; }
+    }
+
+    public partial class IncrementStolenCountFunction : IncrementStolenCountFunctionBase { }
+
+    [Function("incrementStolenCount")]
+    public class IncrementStolenCountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint8", "_roundDay", 1)]
+        public virtual byte RoundDay { get; set; }
+        [Parameter("address", "_defense", 2)]
+        public virtual string Defense { get; set; }
+        [Parameter("address", "_attack", 3)]
+        public virtual string Attack { get; set; }
+    }
+
+    public partial class LockedWithdrawTokenFunction : LockedWithdrawTokenFunctionBase { }
+
+    [Function("lockedWithdrawToken", "uint256")]
+    public class LockedWithdrawTokenFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+    }
+
     public partial class NftAssetManagerFunction : NftAssetManagerFunctionBase { }
 
     /// <summary>

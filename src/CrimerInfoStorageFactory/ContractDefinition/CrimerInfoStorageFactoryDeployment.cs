@@ -19,4 +19,12 @@ namespace Domain.CrimerInfoStorageFactory.ContractDefinition
         public CrimerInfoStorageFactoryDeployment() : base(BYTECODE) { }
         public CrimerInfoStorageFactoryDeployment(string byteCode) : base(byteCode) { }
     }
+
+    public class CrimerInfoStorageFactoryDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public CrimerInfoStorageFactoryDeploymentBase() : base(BYTECODE) { }
+        public CrimerInfoStorageFactoryDeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }

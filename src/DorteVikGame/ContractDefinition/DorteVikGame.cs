@@ -6,6 +6,11 @@ using Nethereum.ABI.FunctionEncoding.Attributes;
 using Nethereum.Contracts;
 
 namespace Domain.DorteVikGame.ContractDefinition {
+    public partial class CCashFortuneWheelFunction : CCashFortuneWheelFunctionBase { }
+
+    [Function("cCashFortuneWheel", "address")]
+    public class CCashFortuneWheelFunctionBase : FunctionMessage { }
+
     public partial class ClaimCGoldRewardFunction : ClaimCGoldRewardFunctionBase { }
 
     /// <summary>
@@ -104,6 +109,11 @@ namespace Domain.DorteVikGame.ContractDefinition {
     [Function("crimerInfoStorageFactory", "address")]
     public class CrimerInfoStorageFactoryFunctionBase : FunctionMessage { }
 
+    public partial class DorteVikGamePoolsFunction : DorteVikGamePoolsFunctionBase { }
+
+    [Function("dorteVikGamePools", "address")]
+    public class DorteVikGamePoolsFunctionBase : FunctionMessage { }
+
     public partial class FinishRoundFunction : FinishRoundFunctionBase { }
 
     /// <summary>
@@ -115,6 +125,11 @@ namespace Domain.DorteVikGame.ContractDefinition {
         [Parameter("bytes32", "winnersFromLeaderboardMerkleTreeRoot", 1)]
         public virtual byte[] WinnersFromLeaderboardMerkleTreeRoot { get; set; }
     }
+
+    public partial class GalvoViaStakingFunction : GalvoViaStakingFunctionBase { }
+
+    [Function("galvoViaStaking", "address")]
+    public class GalvoViaStakingFunctionBase : FunctionMessage { }
 
     public partial class GetTopCashMonthlyRewardsFunction : GetTopCashMonthlyRewardsFunctionBase { }
 
@@ -285,6 +300,86 @@ namespace Domain.DorteVikGame.ContractDefinition {
 
     [Function("store", "address")]
     public class StoreFunctionBase : FunctionMessage { }
+
+    public partial class TopCashMonthlyRewardsFunction : TopCashMonthlyRewardsFunctionBase { }
+
+    [Function("topCashMonthlyRewards", "uint256")]
+    public class TopCashMonthlyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopCashWeeklyRewardsFunction : TopCashWeeklyRewardsFunctionBase { }
+
+    [Function("topCashWeeklyRewards", "uint256")]
+    public class TopCashWeeklyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopCrimeOverallRewardsFunction : TopCrimeOverallRewardsFunctionBase { }
+
+    [Function("topCrimeOverallRewards", "uint256")]
+    public class TopCrimeOverallRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopPerksMonthlyRewardsFunction : TopPerksMonthlyRewardsFunctionBase { }
+
+    [Function("topPerksMonthlyRewards", "uint256")]
+    public class TopPerksMonthlyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopPerksOverallRewardsFunction : TopPerksOverallRewardsFunctionBase { }
+
+    [Function("topPerksOverallRewards", "uint256")]
+    public class TopPerksOverallRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopPowerMonthlyRewardsFunction : TopPowerMonthlyRewardsFunctionBase { }
+
+    [Function("topPowerMonthlyRewards", "uint256")]
+    public class TopPowerMonthlyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopPowerWeeklyRewardsFunction : TopPowerWeeklyRewardsFunctionBase { }
+
+    [Function("topPowerWeeklyRewards", "uint256")]
+    public class TopPowerWeeklyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopReferralsMonthlyRewardsFunction : TopReferralsMonthlyRewardsFunctionBase { }
+
+    [Function("topReferralsMonthlyRewards", "uint256")]
+    public class TopReferralsMonthlyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopWeaponsMonthlyRewardsFunction : TopWeaponsMonthlyRewardsFunctionBase { }
+
+    [Function("topWeaponsMonthlyRewards", "uint256")]
+    public class TopWeaponsMonthlyRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
+
+    public partial class TopWeaponsOverallRewardsFunction : TopWeaponsOverallRewardsFunctionBase { }
+
+    [Function("topWeaponsOverallRewards", "uint256")]
+    public class TopWeaponsOverallRewardsFunctionBase : FunctionMessage {
+        [Parameter("uint256", "", 1)]
+        public virtual BigInteger ReturnValue1 { get; set; }
+    }
 
     public partial class UpdateRoundDayFunction : UpdateRoundDayFunctionBase { }
 
