@@ -61,7 +61,7 @@ namespace System.Data.SqlClient
 
         private static string Replace(string text, string pattern, MatchEvaluator evaluator) => Regex.Replace(text, pattern, evaluator, Options);
 
-        internal static string ToSqlite(string sql)
+        private static string ToSqlite(string sql)
         {
             if (sql == null) return null;
 
@@ -72,7 +72,7 @@ namespace System.Data.SqlClient
 
             sql = Replace(sql, @"'TRUE'", " 1 ");
             sql = Replace(sql, @"'FALSE'", " 0 ");
-            sql = Replace(sql, @"\bCONVERT\s*\(\s*n?varchar\s*\(\s*\d+\s*\)\s*,\s*([^,()]+?)\s*,\s*1\s*\)", "hex_0x($1)");
+            sql = Replace(sql, @"\bCONVERT\s*\(\s*varchar\s*\(\s*\d+\s*\)\s*,\s*([^,()]+?)\s*,\s*1\s*\)", "hex_0x($1)");
             sql = Replace(sql, @"\bCONVERT\s*\(\s*(var)?binary\s*\(\s*\d+\s*\)\s*,\s*([^,()]+?)\s*,\s*1\s*\)", "unhex_0x($2)");
 
             // SELECT TOP n ...; becomes SELECT ... LIMIT n;
