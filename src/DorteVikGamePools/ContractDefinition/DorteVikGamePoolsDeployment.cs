@@ -21,4 +21,12 @@ namespace Domain.DorteVikGamePools.ContractDefinition
         /// </summary>
         public DorteVikGamePoolsDeployment(string byteCode) : base(byteCode) { }
     }
+
+    public class DorteVikGamePoolsDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public DorteVikGamePoolsDeploymentBase() : base(BYTECODE) { }
+        public DorteVikGamePoolsDeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }

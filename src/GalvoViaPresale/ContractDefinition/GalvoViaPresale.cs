@@ -13,6 +13,259 @@ using Domain.GalvoViaPresale.ContractDefinition;
 
 namespace Domain.GalvoViaPresale.ContractDefinition
 {
+    public class GalvoViaPresaleDeployment : GalvoViaPresaleDeploymentBase
+    {
+        public GalvoViaPresaleDeployment() : base(BYTECODE) { }
+        public GalvoViaPresaleDeployment(string byteCode) : base(byteCode) { }
+    }
+
+    public class GalvoViaPresaleDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public GalvoViaPresaleDeploymentBase() : base(BYTECODE) { }
+        public GalvoViaPresaleDeploymentBase(string byteCode) : base(byteCode) { }
+    }
+
+    public class GovernableInitFunction : GovernableInitFunctionBase { }
+
+    [Function("__Governable_init")]
+    public class GovernableInitFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_store", 1)]
+        public virtual string Store { get; set; }
+    }
+
+    public class AddLiquidityToRouterFunction : AddLiquidityToRouterFunctionBase { }
+
+    [Function("addLiquidityToRouter")]
+    public class AddLiquidityToRouterFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "cGoldAmount", 1)]
+        public virtual BigInteger CGoldAmount { get; set; }
+        [Parameter("uint256", "stableCoinAmount", 2)]
+        public virtual BigInteger StableCoinAmount { get; set; }
+    }
+
+    public class CGoldAddressFunction : CGoldAddressFunctionBase { }
+
+    [Function("cGoldAddress", "address")]
+    public class CGoldAddressFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class ClaimAmountFunction : ClaimAmountFunctionBase { }
+
+    [Function("claimAmount")]
+    public class ClaimAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class GetCGoldPurchaseAmountFunction : GetCGoldPurchaseAmountFunctionBase { }
+
+    [Function("getCGoldPurchaseAmount", "uint256")]
+    public class GetCGoldPurchaseAmountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "stableCoinAmount", 1)]
+        public virtual BigInteger StableCoinAmount { get; set; }
+    }
+
+    public class InitStartDurationEndTimePresaleFunction : InitStartDurationEndTimePresaleFunctionBase { }
+
+    [Function("initStartDurationEndTimePresale")]
+    public class InitStartDurationEndTimePresaleFunctionBase : FunctionMessage
+    {
+        [Parameter("uint64", "timestampStart", 1)]
+        public virtual ulong TimestampStart { get; set; }
+        [Parameter("uint64", "whitelistDurationPeriod", 2)]
+        public virtual ulong WhitelistDurationPeriod { get; set; }
+        [Parameter("uint64", "presaleDuration", 3)]
+        public virtual ulong PresaleDuration { get; set; }
+        [Parameter("uint64", "pauseAfterEndingDuration", 4)]
+        public virtual ulong PauseAfterEndingDuration { get; set; }
+    }
+
+    public class InitializeFunction : InitializeFunctionBase { }
+
+    [Function("initialize")]
+    public class InitializeFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "storage", 1)]
+        public virtual string Storage { get; set; }
+        [Parameter("address", "cGoldAddress", 2)]
+        public virtual string CGoldAddress { get; set; }
+        [Parameter("address", "payWithTokenAddress", 3)]
+        public virtual string PayWithTokenAddress { get; set; }
+        [Parameter("address", "routerAddress", 4)]
+        public virtual string RouterAddress { get; set; }
+        [Parameter("uint256", "pricePerTokenInStable", 5)]
+        public virtual BigInteger PricePerTokenInStable { get; set; }
+        [Parameter("uint256", "minPayWithTokenAmount", 6)]
+        public virtual BigInteger MinPayWithTokenAmount { get; set; }
+        [Parameter("uint256", "maxPayWithTokenAmount", 7)]
+        public virtual BigInteger MaxPayWithTokenAmount { get; set; }
+        [Parameter("uint256", "minCGoldAmount", 8)]
+        public virtual BigInteger MinCGoldAmount { get; set; }
+        [Parameter("uint256", "maxCGoldAmount", 9)]
+        public virtual BigInteger MaxCGoldAmount { get; set; }
+        [Parameter("uint256", "totalSuppplyAmount", 10)]
+        public virtual BigInteger TotalSuppplyAmount { get; set; }
+    }
+
+    public class MaxCGoldAmountFunction : MaxCGoldAmountFunctionBase { }
+
+    [Function("maxCGoldAmount", "uint256")]
+    public class MaxCGoldAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class MaxPayWithTokenAmountFunction : MaxPayWithTokenAmountFunctionBase { }
+
+    [Function("maxPayWithTokenAmount", "uint256")]
+    public class MaxPayWithTokenAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class MinCGoldAmountFunction : MinCGoldAmountFunctionBase { }
+
+    [Function("minCGoldAmount", "uint256")]
+    public class MinCGoldAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class MinPayWithTokenAmountFunction : MinPayWithTokenAmountFunctionBase { }
+
+    [Function("minPayWithTokenAmount", "uint256")]
+    public class MinPayWithTokenAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class PauseAfterEndingDurationFunction : PauseAfterEndingDurationFunctionBase { }
+
+    [Function("pauseAfterEndingDuration", "uint64")]
+    public class PauseAfterEndingDurationFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class PausedFunction : PausedFunctionBase { }
+
+    [Function("paused", "bool")]
+    public class PausedFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class PayWithTokenFunction : PayWithTokenFunctionBase { }
+
+    [Function("payWithToken")]
+    public class PayWithTokenFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "stableCoinAmount", 1)]
+        public virtual BigInteger StableCoinAmount { get; set; }
+    }
+
+    public class PayWithTokenAddressFunction : PayWithTokenAddressFunctionBase { }
+
+    [Function("payWithTokenAddress", "address")]
+    public class PayWithTokenAddressFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class PresaleDurationFunction : PresaleDurationFunctionBase { }
+
+    [Function("presaleDuration", "uint64")]
+    public class PresaleDurationFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class PricePerTokenInStableFunction : PricePerTokenInStableFunctionBase { }
+
+    [Function("pricePerTokenInStable", "uint256")]
+    public class PricePerTokenInStableFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class RouterAddressFunction : RouterAddressFunctionBase { }
+
+    [Function("routerAddress", "address")]
+    public class RouterAddressFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public class SetCGoldAddressFunction : SetCGoldAddressFunctionBase { }
+
+    [Function("setCGoldAddress")]
+    public class SetCGoldAddressFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "cGoldAddress", 1)]
+        public virtual string CGoldAddress { get; set; }
+    }
+
+    public class SetMaxPayWithTokenAmountFunction : SetMaxPayWithTokenAmountFunctionBase { }
+
+    [Function("setMaxPayWithTokenAmount")]
+    public class SetMaxPayWithTokenAmountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "maxPayWithTokenAmount", 1)]
+        public virtual BigInteger MaxPayWithTokenAmount { get; set; }
+    }
+
+    public class SetMinPayWithTokenAmountFunction : SetMinPayWithTokenAmountFunctionBase { }
+
+    [Function("setMinPayWithTokenAmount")]
+    public class SetMinPayWithTokenAmountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "minPayWithTokenAmount", 1)]
+        public virtual BigInteger MinPayWithTokenAmount { get; set; }
+    }
+
+    public class SetPauseAfterEndingDurationFunction : SetPauseAfterEndingDurationFunctionBase { }
+
+    [Function("setPauseAfterEndingDuration")]
+    public class SetPauseAfterEndingDurationFunctionBase : FunctionMessage
+    {
+        [Parameter("uint64", "pauseAfterEndingDuration", 1)]
+        public virtual ulong PauseAfterEndingDuration { get; set; }
+    }
+
+    public class SetPricePerTokenInStableFunction : SetPricePerTokenInStableFunctionBase { }
+
+    [Function("setPricePerTokenInStable")]
+    public class SetPricePerTokenInStableFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "pricePerTokenInStable", 1)]
+        public virtual BigInteger PricePerTokenInStable { get; set; }
+    }
+
+    public class SetPublicDurationFunction : SetPublicDurationFunctionBase { }
+
+    [Function("setPublicDuration")]
+    public class SetPublicDurationFunctionBase : FunctionMessage
+    {
+        [Parameter("uint64", "presaleDuration", 1)]
+        public virtual ulong PresaleDuration { get; set; }
+    }
+
+    public class SetWhitelistedDurationFunction : SetWhitelistedDurationFunctionBase { }
+
+    [Function("setWhitelistedDuration")]
+    public class SetWhitelistedDurationFunctionBase : FunctionMessage
+    {
+        [Parameter("uint64", "whitelistDurationPeriod", 1)]
+        public virtual ulong WhitelistDurationPeriod { get; set; }
+    }
+    
     public class TransferTokenToOwnerFunction : TransferTokenToOwnerFunctionBase { }
     
     [Function("transferTokenToOwner")]
@@ -219,10 +472,6 @@ namespace Domain.GalvoViaPresale.ContractDefinition
         public virtual BigInteger ReturnValue1 {get; set;}
     }
 
-    /// <summary>
-    /// The output DTOs from here on have no matching function message in this file, so a query
-    /// using them needs a message defined elsewhere.
-    /// </summary>
     public class CGoldAddressOutputDTO : CGoldAddressOutputDTOBase { }
 
     [FunctionOutput]

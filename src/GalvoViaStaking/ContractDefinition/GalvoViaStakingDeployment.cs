@@ -14,4 +14,12 @@ namespace Domain.GalvoViaStaking.ContractDefinition
         public GalvoViaStakingDeployment() : base(BYTECODE) { }
         public GalvoViaStakingDeployment(string byteCode) : base(byteCode) { }
     }
+
+    public class GalvoViaStakingDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public GalvoViaStakingDeploymentBase() : base(BYTECODE) { }
+        public GalvoViaStakingDeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }

@@ -20,4 +20,11 @@ namespace Domain.UniswapV2Router02.ContractDefinition {
         /// </summary>
         public UniswapV2Router02Deployment(string byteCode) : base(byteCode) { }
     }
+
+    public class UniswapV2Router02DeploymentBase : ContractDeploymentMessage {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public UniswapV2Router02DeploymentBase() : base(BYTECODE) { }
+        public UniswapV2Router02DeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }

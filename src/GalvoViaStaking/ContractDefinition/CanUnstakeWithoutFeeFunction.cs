@@ -1,0 +1,16 @@
+using System.Numerics;
+using Nethereum.Hex.HexTypes;
+using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Contracts;
+
+namespace Domain.GalvoViaStaking.ContractDefinition
+{
+    public class CanUnstakeWithoutFeeFunction : CanUnstakeWithoutFeeFunctionBase { }
+
+    [Function("canUnstakeWithoutFee", "bool")]
+    public class CanUnstakeWithoutFeeFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "stakerAddress", 1)]
+        public virtual string StakerAddress { get; set; }
+    }
+}
