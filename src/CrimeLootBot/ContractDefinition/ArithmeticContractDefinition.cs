@@ -1,9 +1,265 @@
 using System.Numerics;
 using Nethereum.Hex.HexTypes;
 using Nethereum.ABI.FunctionEncoding.Attributes;
+using Nethereum.Contracts;
 
 namespace Domain.CrimeLootBot.ContractDefinition
 {
+    public partial class CrimeLootBotDeployment : CrimeLootBotDeploymentBase
+    {
+        public CrimeLootBotDeployment() : base(BYTECODE) { }
+        public CrimeLootBotDeployment(string byteCode) : base(byteCode) { }
+    }
+
+    public class CrimeLootBotDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public CrimeLootBotDeploymentBase() : base(BYTECODE) { }
+        public CrimeLootBotDeploymentBase(string byteCode) : base(byteCode) { }
+    }
+
+    public partial class AccelerationDFunction : AccelerationDFunctionBase { }
+
+    [Function("accelerationD", "uint256")]
+    public class AccelerationDFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class AccelerationKFunction : AccelerationKFunctionBase { }
+
+    [Function("accelerationK", "uint256")]
+    public class AccelerationKFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class AddParamsBotFunction : AddParamsBotFunctionBase { }
+
+    [Function("addParamsBot")]
+    public class AddParamsBotFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "bot", 1)]
+        public virtual string Bot { get; set; }
+        [Parameter("uint256", "addDefense", 2)]
+        public virtual BigInteger AddDefense { get; set; }
+        [Parameter("uint256", "addCash", 3)]
+        public virtual BigInteger AddCash { get; set; }
+    }
+
+    public partial class BsFunction : BsFunctionBase { }
+
+    [Function("bs", typeof(BsOutputDTO))]
+    public class BsFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+    }
+
+    public partial class CalculateAssetGeometricFunction : CalculateAssetGeometricFunctionBase { }
+
+    [Function("calculateAssetGeometric", "uint256")]
+    public class CalculateAssetGeometricFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "startDay", 1)]
+        public virtual BigInteger StartDay { get; set; }
+    }
+
+    public partial class CalculateDefenseArithmeticFunction : CalculateDefenseArithmeticFunctionBase { }
+
+    [Function("calculateDefenseArithmetic", "uint256")]
+    public class CalculateDefenseArithmeticFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "startDay", 1)]
+        public virtual BigInteger StartDay { get; set; }
+    }
+
+    public partial class ClaimDefenseDistributionFunction : ClaimDefenseDistributionFunctionBase { }
+
+    [Function("claimDefenseDistribution")]
+    public class ClaimDefenseDistributionFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "bot", 1)]
+        public virtual string Bot { get; set; }
+    }
+
+    public partial class CreateLootBotsFunction : CreateLootBotsFunctionBase { }
+
+    [Function("createLootBots")]
+    public class CreateLootBotsFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "botAddress", 1)]
+        public virtual string BotAddress { get; set; }
+    }
+
+    public partial class DefaultAddressBot1Function : DefaultAddressBot1FunctionBase { }
+
+    [Function("defaultAddressBot1", "address")]
+    public class DefaultAddressBot1FunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class DefaultAddressBot2Function : DefaultAddressBot2FunctionBase { }
+
+    [Function("defaultAddressBot2", "address")]
+    public class DefaultAddressBot2FunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class DefaultAddressBot3Function : DefaultAddressBot3FunctionBase { }
+
+    [Function("defaultAddressBot3", "address")]
+    public class DefaultAddressBot3FunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class DefaultAddressBot4Function : DefaultAddressBot4FunctionBase { }
+
+    [Function("defaultAddressBot4", "address")]
+    public class DefaultAddressBot4FunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class DefaultAddressBot5Function : DefaultAddressBot5FunctionBase { }
+
+    [Function("defaultAddressBot5", "address")]
+    public class DefaultAddressBot5FunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class GovernableInitFunction : GovernableInitFunctionBase { }
+
+    [Function("governableInit")]
+    public class GovernableInitFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_store", 1)]
+        public virtual string Store { get; set; }
+    }
+
+    public partial class InitialAmountFunction : InitialAmountFunctionBase { }
+
+    [Function("initialAmount", "uint256")]
+    public class InitialAmountFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class InitialDefenseFunction : InitialDefenseFunctionBase { }
+
+    [Function("initialDefense", "uint256")]
+    public class InitialDefenseFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class InitializeFunction : InitializeFunctionBase { }
+
+    [Function("initialize")]
+    public class InitializeFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_storage", 1)]
+        public virtual string Storage { get; set; }
+        [Parameter("address", "_dorteVikGame", 2)]
+        public virtual string DorteVikGame { get; set; }
+    }
+
+    public partial class InitializeIndispensableAddressesFunction : InitializeIndispensableAddressesFunctionBase { }
+
+    [Function("initializeIndispensableAddresses")]
+    public class InitializeIndispensableAddressesFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_crimerInfo", 1)]
+        public virtual string CrimerInfo { get; set; }
+        [Parameter("address", "_crimerInfoStorage", 2)]
+        public virtual string CrimerInfoStorage { get; set; }
+        [Parameter("address", "_crimeBankInteraction", 3)]
+        public virtual string CrimeBankInteraction { get; set; }
+        [Parameter("address", "_dorteVikMainnet", 4)]
+        public virtual string DorteVikMainnet { get; set; }
+    }
+
+    public partial class ResetBotFunction : ResetBotFunctionBase { }
+
+    [Function("resetBot")]
+    public class ResetBotFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "botAddress", 1)]
+        public virtual string BotAddress { get; set; }
+        [Parameter("uint16", "startDay", 2)]
+        public virtual ushort StartDay { get; set; }
+    }
+
+    public partial class RoundNumberFunction : RoundNumberFunctionBase { }
+
+    [Function("roundNumber", "uint16")]
+    public class RoundNumberFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class SetAssetAccelerationFunction : SetAssetAccelerationFunctionBase { }
+
+    [Function("setAssetAcceleration")]
+    public class SetAssetAccelerationFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "k", 1)]
+        public virtual BigInteger K { get; set; }
+    }
+
+    public partial class SetDefenseAccelerationFunction : SetDefenseAccelerationFunctionBase { }
+
+    [Function("setDefenseAcceleration")]
+    public class SetDefenseAccelerationFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "k", 1)]
+        public virtual BigInteger K { get; set; }
+    }
+
+    public partial class SetInitialAmountFunction : SetInitialAmountFunctionBase { }
+
+    [Function("setInitialAmount")]
+    public class SetInitialAmountFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "k", 1)]
+        public virtual BigInteger K { get; set; }
+    }
+
+    public partial class SetInitialDefenseFunction : SetInitialDefenseFunctionBase { }
+
+    [Function("setInitialDefense")]
+    public class SetInitialDefenseFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256", "k", 1)]
+        public virtual BigInteger K { get; set; }
+    }
+
+    public partial class StoreFunction : StoreFunctionBase { }
+
+    [Function("store", "address")]
+    public class StoreFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class BsOutputDTO : BsOutputDTOBase { }
+
+    [FunctionOutput]
+    public partial class BsOutputDTOBase : IFunctionOutputDTO 
+    {
+        [Parameter("uint16", "startDay", 1)]
+        public virtual ushort StartDay { get; set; }
+        [Parameter("uint256", "addDefense", 2)]
+        public virtual BigInteger AddDefense { get; set; }
+        [Parameter("uint256", "addCash", 3)]
+        public virtual BigInteger AddCash { get; set; }
+    }
+
     public partial class CalculateAssetGeometricOutputDTO : CalculateAssetGeometricOutputDTOBase { }
 
     [FunctionOutput]

@@ -7,6 +7,8 @@ using System.Numerics;
 
 namespace Domain.CrimeMarketplace.ContractDefinition
 {
+    public partial class StoreFunction : StoreFunctionBase { }
+
     /// <summary>
     /// Message for the contract's parameterless "store" call. Its single output is an address,
     /// decoded by StoreOutputDTO.

@@ -9,6 +9,8 @@ using Nethereum.Contracts.ContractHandlers;
 using Nethereum.Contracts;
 namespace Domain.NFTAssetManager.ContractDefinition
 {
+    public partial class StoreFunction : StoreFunctionBase { }
+
     /// <summary>
     /// Marks a read of the contract's "store" function, which returns a single address; it adds no
     /// parameters of its own.
@@ -32,6 +34,170 @@ namespace Domain.NFTAssetManager.ContractDefinition
         /// </summary>
         [Parameter("bytes4", "interfaceId", 1)]
         public virtual byte[] InterfaceId { get; set; }
+    }
+
+    public partial class CrimeMarketplaceFunction : CrimeMarketplaceFunctionBase { }
+
+    [Function("crimeMarketplace", "address")]
+    public class CrimeMarketplaceFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class CrimerInfoStorageFunction : CrimerInfoStorageFunctionBase { }
+
+    [Function("crimerInfoStorage", "address")]
+    public class CrimerInfoStorageFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class CurrentlyActiveNFTPerksFunction : CurrentlyActiveNFTPerksFunctionBase { }
+
+    [Function("currentlyActiveNFTPerks", "uint256")]
+    public class CurrentlyActiveNFTPerksFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+        [Parameter("uint256", "", 2)]
+        public virtual BigInteger ReturnValue2 { get; set; }
+    }
+
+    public partial class CurrentlyActiveNFTWeaponsFunction : CurrentlyActiveNFTWeaponsFunctionBase { }
+
+    [Function("currentlyActiveNFTWeapons", "uint256")]
+    public class CurrentlyActiveNFTWeaponsFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+        [Parameter("uint256", "", 2)]
+        public virtual BigInteger ReturnValue2 { get; set; }
+    }
+
+    public partial class DorteVikGameFunction : DorteVikGameFunctionBase { }
+
+    [Function("dorteVikGame", "address")]
+    public class DorteVikGameFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class GetCurrentlyActiveNFTPerksFunction : GetCurrentlyActiveNFTPerksFunctionBase { }
+
+    [Function("getCurrentlyActiveNFTPerks", "uint256[]")]
+    public class GetCurrentlyActiveNFTPerksFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "of", 1)]
+        public virtual string Of { get; set; }
+    }
+
+    public partial class GetCurrentlyActiveNFTWeaponsFunction : GetCurrentlyActiveNFTWeaponsFunctionBase { }
+
+    [Function("getCurrentlyActiveNFTWeapons", "uint256[]")]
+    public class GetCurrentlyActiveNFTWeaponsFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "of", 1)]
+        public virtual string Of { get; set; }
+    }
+
+    public partial class InitializeIndispensableAddressesFunction : InitializeIndispensableAddressesFunctionBase { }
+
+    [Function("initializeIndispensableAddresses")]
+    public class InitializeIndispensableAddressesFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "newStorageAddress", 1)]
+        public virtual string NewStorageAddress { get; set; }
+        [Parameter("uint16", "seasonNumber", 2)]
+        public virtual ushort SeasonNumber { get; set; }
+    }
+
+    public partial class MaximumActiveNFTPerksFunction : MaximumActiveNFTPerksFunctionBase { }
+
+    [Function("maximumActiveNFTPerks", "uint256")]
+    public class MaximumActiveNFTPerksFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class MaximumActiveNFTWeaponsFunction : MaximumActiveNFTWeaponsFunctionBase { }
+
+    [Function("maximumActiveNFTWeapons", "uint256")]
+    public class MaximumActiveNFTWeaponsFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class OnERC1155BatchReceivedFunction : OnERC1155BatchReceivedFunctionBase { }
+
+    [Function("onERC1155BatchReceived", "bytes4")]
+    public class OnERC1155BatchReceivedFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+        [Parameter("address", "", 2)]
+        public virtual string ReturnValue2 { get; set; }
+        [Parameter("uint256[]", "", 3)]
+        public virtual List<BigInteger> ReturnValue3 { get; set; }
+        [Parameter("uint256[]", "", 4)]
+        public virtual List<BigInteger> ReturnValue4 { get; set; }
+        [Parameter("bytes", "", 5)]
+        public virtual byte[] ReturnValue5 { get; set; }
+    }
+
+    public partial class OnERC1155ReceivedFunction : OnERC1155ReceivedFunctionBase { }
+
+    [Function("onERC1155Received", "bytes4")]
+    public class OnERC1155ReceivedFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "", 1)]
+        public virtual string ReturnValue1 { get; set; }
+        [Parameter("address", "", 2)]
+        public virtual string ReturnValue2 { get; set; }
+        [Parameter("uint256", "", 3)]
+        public virtual BigInteger ReturnValue3 { get; set; }
+        [Parameter("uint256", "", 4)]
+        public virtual BigInteger ReturnValue4 { get; set; }
+        [Parameter("bytes", "", 5)]
+        public virtual byte[] ReturnValue5 { get; set; }
+    }
+
+    public partial class SeasonNumberFunction : SeasonNumberFunctionBase { }
+
+    [Function("seasonNumber", "uint16")]
+    public class SeasonNumberFunctionBase : FunctionMessage
+    {
+
+    }
+
+    public partial class SendNFTToCrimerFromPreviousSeasonFunction : SendNFTToCrimerFromPreviousSeasonFunctionBase { }
+
+    [Function("sendNFTToCrimerFromPreviousSeason")]
+    public class SendNFTToCrimerFromPreviousSeasonFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "crimer", 1)]
+        public virtual string Crimer { get; set; }
+    }
+
+    public partial class SetAddressesFunction : SetAddressesFunctionBase { }
+
+    [Function("setAddresses")]
+    public class SetAddressesFunctionBase : FunctionMessage
+    {
+        [Parameter("address", "_crimeMarketplace", 1)]
+        public virtual string CrimeMarketplace { get; set; }
+        [Parameter("address", "_dorteVikGame", 2)]
+        public virtual string DorteVikGame { get; set; }
+    }
+
+    public partial class SetNftsFunction : SetNftsFunctionBase { }
+
+    [Function("setNfts")]
+    public class SetNftsFunctionBase : FunctionMessage
+    {
+        [Parameter("uint256[]", "nftWeaponIds", 1)]
+        public virtual List<BigInteger> NftWeaponIds { get; set; }
+        [Parameter("uint256[]", "nftPerkIds", 2)]
+        public virtual List<BigInteger> NftPerkIds { get; set; }
     }
 
     public partial class ApplyNFTInGameEventDTO : ApplyNFTInGameEventDTOBase { }

@@ -18,4 +18,12 @@ namespace Domain.NFTAssetManager.ContractDefinition
         public NFTAssetManagerDeployment() : base(BYTECODE) { }
         public NFTAssetManagerDeployment(string byteCode) : base(byteCode) { }
     }
+
+    public class NFTAssetManagerDeploymentBase : ContractDeploymentMessage
+    {
+        // The compiled contract is not in the sources.
+        public static string BYTECODE = "";
+        public NFTAssetManagerDeploymentBase() : base(BYTECODE) { }
+        public NFTAssetManagerDeploymentBase(string byteCode) : base(byteCode) { }
+    }
 }
