@@ -258,7 +258,7 @@ namespace Domain.Leaderboard
                         now => (result.Count != rewards.Count))
                     .Where(
                         now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, now.Crimer) != null
-                               && !_botAddresses.Contains(now.Id)
+                               && !_botAddresses.Contains(now.Crimer)
                                && now.Weapons > 0))
             {
                 result.Add(new CrimerWithValueAndReward
@@ -325,7 +325,7 @@ namespace Domain.Leaderboard
                         now => (result.Count != rewards.Count))
                     .Where(
                         now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers,now.Crimer) != null 
-                               && !_botAddresses.Contains(now.Id)
+                               && !_botAddresses.Contains(now.Crimer)
                                && now.Perks > 0))
             {
                 result.Add(new CrimerWithValueAndReward

@@ -4,7 +4,7 @@
 // root field = collection; singular field with `id:` = one entity of the plural collection;
 // `where` as AND of field equality and `<field>_gt`; `orderBy`/`orderDirection` (numbers compare
 // as numbers; default order by id); `skip`; `first` (default 100); `block` accepted; `_meta` from
-// the file; variables substituted; nested selections projected from the entity's JSON.
+// the file; variables substituted; nested selections projected from the entity's JSON (fields it lacks are left out).
 // Run: dotnet run --project stubs/Subgraph -- <data.json> <url>
 using System;
 using System.Collections.Generic;
@@ -124,7 +124,8 @@ namespace Subgraph
                 return new JsonArray(array.Select(e => Project(e, selectionSet)).ToArray());
             }
             var result = new JsonObject();
-            foreach (var field in selectionSet.Selections.OfType<GraphQLField>())
+            // Fields the entity's JSON leaves out are left out of the answer too.
+            foreach (var field in selectionSet.Selections.OfType<GraphQLField>().Where(f => node.AsObject().ContainsKey(f.Name.StringValue)))
             {
                 result[field.Alias?.Name.StringValue ?? field.Name.StringValue] = Project(node[field.Name.StringValue], field.SelectionSet);
             }
