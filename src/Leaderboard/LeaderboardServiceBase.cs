@@ -166,8 +166,28 @@ namespace Domain.Leaderboard
             int? block = null)
         {
             var rewards = await _dorteVikGameService.GetTopReferralsMonthlyRewardsQueryAsync();
+            var graphResponse = await _subgraphQueryService
+                .GetCrimerInfoStoragesOrderByParamWhereRound(
+                    round,
+                    OrderByTypes.CrimerInfoStorageOrderByType.amountOfVerifiedReferrals,
+                    OrderByDirectionType.desc,
+                    block);
 
             var result = new List<CrimerWithValueAndReward>();
+            foreach (var now in
+                graphResponse.TakeWhile(
+                        now => result.Count < rewards.Count)
+                    .Where(
+                        now => !_botAddresses.Contains(now.CrimerAddress) && now.CalculateVerifiedReferrals() > 0))
+            {
+                result.Add(new CrimerWithValueAndReward
+                {
+                    Crimer = now.CrimerAddress,
+                    Value = now.CalculateVerifiedReferrals().ToString(),
+                    Reward = (int) rewards[result.Count]
+                });
+            }
+
             result = FillEmptyRewardsResult(result, rewards);
             return result;
         }

@@ -39,14 +39,14 @@ namespace Domain.Tests
 
         // 4, 7 or 10 places: more places than players on some boards, fewer on others.
         private static BigInteger[] Rewards(int board) =>
-            Enumerable.Range(0, 4 + board % 3 * 3).Select(k => (BigInteger)((board + 1) * 1000 / (k + 1))).ToArray();
+            Enumerable.Range(0, 4 + (board + 2) % 3 * 3).Select(k => (BigInteger)((board + 1) * 1000 / (k + 1))).ToArray();
 
         private static readonly object Data = new
         {
             crimerInfoStorages = Everyone.Select(c => new
             {
                 id = $"{c}-{(c == Outsider ? Round + 1 : Round)}", seasonNumber = c == Outsider ? Round + 1 : Round, crimerAddress = c,
-                totalCrimerPower = Value(0, c).ToString(), totalCrimerCoins = Value(1, c).ToString()
+                totalCrimerPower = Value(0, c).ToString(), totalCrimerCoins = Value(1, c).ToString(), amountOfVerifiedReferrals = Value(9, c).ToString()
             }),
             crimerWeeklyStatistics = Everyone.Select(c => new
             {
@@ -121,13 +121,11 @@ namespace Domain.Tests
         }
 
         [Fact]
-        public async Task ReferralsMonthlyIsAllEmptyPlaces()
+        public async Task MonthlyReferralsRankTheRoundsVerifiedReferrals()
         {
             var leaderboard = await LeaderboardAsync();
 
-            var board = await leaderboard.CalculateLeaderboardReferralsMonthly(Round);
-
-            Assert.Equal(Rewards(9).Select(r => (LeaderboardServiceBase._address_0, "0", (int)r)), board.Select(r => (r.Crimer, r.Value, r.Reward)));
+            AssertBoard(9, true, await leaderboard.CalculateLeaderboardReferralsMonthly(Round));
         }
     }
 }
