@@ -25,8 +25,8 @@ namespace Domain.Leaderboard
 
         public async Task<int> GetRewardsByRoundNumberAndAddress(int roundNumber, string address)
         {
-            // Reads Reward directly, so a missing row throws rather than returning 0.
-            return (await _leaderboardRewardsRepository.GetRewardsByRoundNumberAndAddress(roundNumber, address)).Reward;
+            // A player with no reward row in the round has 0.
+            return (await _leaderboardRewardsRepository.GetRewardsByRoundNumberAndAddress(roundNumber, address))?.Reward ?? 0;
         }
     }
 }

@@ -2,7 +2,7 @@
 // The connection string is SQLite's ("Data Source=file"). Only the T-SQL the repositories and the
 // schema send is rewritten: TOP n, CONVERT(.., 1) hex styles, IF .. ELSE, DECLARE .. OPENJSON .. WITH,
 // FOR JSON PATH, 'TRUE'/'FALSE' bits, alias = expr select items, parenthesised UNION ALL operands,
-// SET IDENTITY_INSERT, IDENTITY and (max).
+// SET IDENTITY_INSERT, IDENTITY, DECIMAL, (max) and text collation.
 using System.Data;
 using System.Data.Common;
 using System.Linq;
@@ -65,8 +65,10 @@ namespace System.Data.SqlClient
         {
             if (sql == null) return null;
 
-            // Schema: INT IDENTITY(1,1) PRIMARY KEY numbers rows as SQLite's INTEGER PRIMARY KEY does; (max) has no SQLite form.
-            sql = Replace(sql, @"\bINT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)", "INTEGER");
+            // Schema: INT IDENTITY(1,1) PRIMARY KEY never hands out a number twice, as SQLite's INTEGER PRIMARY KEY AUTOINCREMENT;
+            // DECIMAL gives every row one type as REAL does (SQLite's NUMERIC keeps whole numbers as integers); (max) has no SQLite form.
+            sql = Replace(sql, @"\bINT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)\s+PRIMARY\s+KEY\b", "INTEGER PRIMARY KEY AUTOINCREMENT");
+            sql = Replace(sql, @"\bDECIMAL\s*\(\s*\d+\s*,\s*\d+\s*\)", "REAL");
             sql = Replace(sql, @"\(\s*max\s*\)", "");
             sql = Replace(sql, @"\bSET\s+IDENTITY_INSERT\s+\w+\s+(ON|OFF)\b", "");
 
@@ -100,6 +102,10 @@ namespace System.Data.SqlClient
                 "SELECT CASE WHEN COUNT(*) = 0 THEN NULL ELSE json_group_array(json_object("
                 + string.Join(", ", m.Groups[1].Value.Split(',').Select(column => $"'{column.Trim().Trim('[', ']')}', {column.Trim()}"))
                 + $")) END FROM {m.Groups[2].Value}");
+
+            // Schema: text columns compare regardless of case, as SQL Server's default collation does
+            // (the rewrites above leave VARCHAR only in column types).
+            sql = Replace(sql, @"\bN?VARCHAR\b(\s*\(\s*\d+\s*\))?", "$0 COLLATE NOCASE");
 
             return sql;
         }

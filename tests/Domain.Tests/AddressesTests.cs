@@ -49,7 +49,7 @@ namespace Domain.Tests
 
             var rows = (await repository.GetAsync()).OrderBy(g => g.Id).ToList();
             Assert.Equal((null, false, 0), (rows[0].Storage, rows[0].Maintenance, rows[0].Stage));
-            Assert.Equal(current.Storage, rows[1].Storage);
+            Assert.Equal((current.Storage, current.CCashFortuneWheel), (rows[1].Storage, rows[1].CCashFortuneWheel));
         }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace Domain.Tests
             Assert.True(await assets.DeleteByKeyAsync((int)asset.Id));
             Assert.Null(await assets.GetByKeyAsync((int)asset.Id));
             Assert.False(await assets.UpdateAsync(asset));
+
+            // A deleted Id is not handed out again.
+            Assert.True(await assets.AddAsync(asset));
+            Assert.Equal(asset.Id + 1, Assert.Single(await assets.GetAsync()).Id);
         }
 
         [Fact]
@@ -51,6 +55,9 @@ namespace Domain.Tests
             Assert.Equal(new[] { ("Gun", 3L, 1L, 50L, "0x0100"), ("Hat", 4L, 2L, 5L, "0x05") },
                 (await assets.GetAsync()).Select(a => (a.Name, a.Type, a.Index, a.Power, a.Cost)).OrderBy(a => a.Name));
 
+            Assert.True(images.AddDefault());
+            Assert.Equal("gun.png", (await images.GetByKeyAsync("3-1")).Image);
+            Assert.True(await images.DeleteByKeyAsync("3-1"));
             Assert.True(await images.AddDefaultAsync());
             Assert.True(await images.AddDefaultNftAsync());
             Assert.Equal(new[] { ("3-1", "gun.png"), ("nft-7", "nft7.png") },

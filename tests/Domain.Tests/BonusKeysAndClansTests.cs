@@ -14,16 +14,14 @@ namespace Domain.Tests
         {
             var repository = new DapperBonusKeysRepository(Database.Create());
 
-            // 1001 keys take two INSERT statements of at most 1000 rows.
-            var keys = (await new BonusKeysInteractionService(repository).GenerateManyAndSaveAsync(1001, 5m)).ToList();
+            var service = new BonusKeysInteractionService(repository);
+
+            // 1001 keys take two INSERT statements of at most 1000 rows; whole and fractional amounts read back alike.
+            var keys = (await service.GenerateManyAndSaveAsync(1001, 5m)).Concat(await service.GenerateManyAndSaveAsync(3, 12.5m)).ToList();
 
             var unused = (await repository.GetUnusedAsync()).ToList();
-            Assert.Equal(keys.Select(k => k.Key).OrderBy(k => k), unused.Select(k => k.Key).OrderBy(k => k));
-            Assert.All(unused, key =>
-            {
-                Assert.Matches("^[A-Za-z0-9]{32}$", key.Key);
-                Assert.Equal(5m, key.Amount);
-            });
+            Assert.Equal(keys.Select(k => (k.Key, k.Amount)).OrderBy(k => k.Key), unused.Select(k => (k.Key, k.Amount)).OrderBy(k => k.Key));
+            Assert.All(unused, key => Assert.Matches("^[A-Za-z0-9]{32}$", key.Key));
         }
 
         [Fact]
@@ -32,7 +30,8 @@ namespace Domain.Tests
             ClansSettings.MaxMembers = 3;
             var clans = new ClansInteractionService(new DapperCrimersWithClanInfoRepository(Database.Create()));
 
-            Assert.True(await clans.CreateClan("leader"));
+            // Addresses compare regardless of case.
+            Assert.True(await clans.CreateClan("Leader"));
             Assert.False(await clans.CreateClan("leader"));
             var clanId = (await clans.GetCrimerWithClanInfoByCrimerAddress("leader")).ClanId;
             Assert.True(await clans.CreateClan("other"));
@@ -52,7 +51,7 @@ namespace Domain.Tests
             Assert.True(await clans.JoinClan("a", clanId));
             Assert.True(await clans.ChangeClanLeader("leader", "a"));
             var members = (await clans.GetListOfClanMembersByClanId(clanId)).ToList();
-            Assert.Equal(new[] { ("a", (int)ClanRoles.Leader), ("leader", (int)ClanRoles.Member) },
+            Assert.Equal(new[] { ("a", (int)ClanRoles.Leader), ("Leader", (int)ClanRoles.Member) },
                 members.Select(m => (m.CrimerAddress, m.ClanRole)));
 
             Assert.False(await clans.DeleteClan("leader"));

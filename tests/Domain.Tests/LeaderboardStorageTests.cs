@@ -54,6 +54,7 @@ namespace Domain.Tests
             Assert.Equal(new Dictionary<string, int> { ["0xa"] = 62, ["0xb"] = 5, ["0xc"] = 1 }, await rewards.GetRewardsByRoundNumber(1));
             Assert.Equal(62, await rewards.GetRewardsByRoundNumberAndAddress(1, "0xa"));
             Assert.Equal(100, await rewards.GetRewardsByRoundNumberAndAddress(2, "0xa"));
+            Assert.Equal(0, await rewards.GetRewardsByRoundNumberAndAddress(2, "0xb"));
             Assert.Empty(await rewards.GetRewardsByRoundNumber(3));
         }
 

@@ -196,7 +196,7 @@ namespace Domain.Models.Repositories.Dapper
             using (IDbConnection db = new SqlConnection(_connectionString))
             {
                 var defaults = db.Query<DefaultAsset>(
-                    @"SELECT [Name], [Index], [Type], [Power], CONVERT(VARCHAR(32), CostBin, 1) Cost FROM default_assets");
+                    @"SELECT [Name], [Index], [Type], [Power], CONVERT(VARCHAR(32), CostBin, 1) Cost, [Image] FROM default_assets");
                 if (defaults == null) return false;
                 // All stops at the first Add that returns false, so later defaults are not stored
                 // once one fails.

@@ -31,8 +31,7 @@ namespace Domain.Models.Repositories.Dapper
 
         /// <summary>
         /// Returns every row, oldest and newest alike, so a caller wanting the current set must
-        /// pick the highest Id itself. This query does not select CCashFortuneWheel, so that
-        /// property keeps its default here.
+        /// pick the highest Id itself.
         /// </summary>
         public async Task<IEnumerable<GameAddresses>> GetAsync()
         {
@@ -47,7 +46,7 @@ namespace Domain.Models.Repositories.Dapper
 	                ,convert(varchar(42), g.[DorteVikGame], 1) as DorteVikGame, convert(varchar(42), g.[DorteVikGamePools], 1) as DorteVikGamePools
 	                ,convert(varchar(42), g.[CrimeBankInteraction], 1) as CrimeBankInteraction, convert(varchar(42), g.[CrimerInfo], 1) as CrimerInfo
 	                ,convert(varchar(42), g.[CrimerInfoStorageFactory], 1) as CrimerInfoStorageFactory, convert(varchar(42), g.[CrimeMarketplace], 1) as CrimeMarketplace
-	                ,convert(varchar(42), g.[NFTAssetManager], 1) as NFTAssetManager, convert(varchar(42), g.[AssetManager], 1) as AssetManager
+	                ,convert(varchar(42), g.[NFTAssetManager], 1) as NFTAssetManager, convert(varchar(42), g.[AssetManager], 1) as AssetManager, convert(varchar(42), g.[CCashFortuneWheel], 1) as CCashFortuneWheel
                     ,convert(varchar(42), g.[CrimeNFTItem], 1) as CrimeNFTItem, convert(varchar(42), g.[CrimeLootBot], 1) as CrimeLootBot
 	                , g.[Stage] as Stage from game_addresses g;";
 
