@@ -129,11 +129,12 @@ namespace Domain.Clans
             var leader_CrimerWithClanInfo = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(leaderAddress);
             var member_CrimerWithClanInfo = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(memberAddress);
 
-            // The member must be in the leader's own clan, and the caller must have the Leader
-            // role.
+            // The member must be in the leader's own clan, the caller must have the Leader
+            // role, and the leader cannot kick themselves.
             if (leader_CrimerWithClanInfo == null || member_CrimerWithClanInfo == null || 
                 leader_CrimerWithClanInfo.ClanId != member_CrimerWithClanInfo.ClanId || 
-                leader_CrimerWithClanInfo.ClanRole != (int)ClanRoles.Leader)
+                leader_CrimerWithClanInfo.ClanRole != (int)ClanRoles.Leader ||
+                member_CrimerWithClanInfo.ClanRole == (int)ClanRoles.Leader)
                 return false;
 
             return await _crimersWithClanInfoRepository.DeleteByCrimerAddressAsync(memberAddress);

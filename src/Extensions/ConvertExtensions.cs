@@ -31,12 +31,12 @@ namespace Domain.Extensions
         }
 
         /// <summary>
-        /// Values of at least 1 are rounded to 2 places. Smaller values keep two characters from
-        /// the first nonzero digit. Example: 0.000456 becomes 0.00045.
+        /// Values of at least 1 in magnitude are rounded to 2 places. Smaller values keep two
+        /// characters from the first nonzero digit. Example: 0.000456 becomes 0.00045.
         /// </summary>
         public static decimal NormalizeDecimal(this decimal value)
         {
-            if (value >= 1M)
+            if (Math.Abs(value) >= 1M)
             {
                 return Math.Round(value, 2);
             }

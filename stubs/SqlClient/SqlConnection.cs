@@ -97,11 +97,14 @@ namespace System.Data.SqlClient
                 "SELECT " + string.Join(", ", Regex.Matches(m.Groups[2].Value, @"'([^']*)'").Select(path => $"json_extract(value, '{path.Groups[1].Value}')"))
                 + $" FROM json_each({m.Groups[1].Value})");
 
-            // SELECT a, b FROM ... FOR JSON PATH becomes one JSON array of row objects, NULL when no row.
+            // SELECT a, b FROM ... FOR JSON PATH becomes one JSON array of row objects, NULL when no row,
+            // handed back as SQL Server does: in rows of at most 2033 characters.
             sql = Replace(sql, @"^\s*SELECT\s+(.*?)\s+FROM\s+(.*?)\s*FOR\s+JSON\s+PATH\s*;?\s*$", m =>
-                "SELECT CASE WHEN COUNT(*) = 0 THEN NULL ELSE json_group_array(json_object("
+                "WITH j(s) AS (SELECT CASE WHEN COUNT(*) = 0 THEN NULL ELSE json_group_array(json_object("
                 + string.Join(", ", m.Groups[1].Value.Split(',').Select(column => $"'{column.Trim().Trim('[', ']')}', {column.Trim()}"))
-                + $")) END FROM {m.Groups[2].Value}");
+                + $")) END FROM {m.Groups[2].Value}), "
+                + "p(i, part) AS (SELECT 0, substr(s, 1, 2033) FROM j UNION ALL SELECT i + 1, substr(s, (i + 1) * 2033 + 1, 2033) FROM p, j WHERE (i + 1) * 2033 < length(s)) "
+                + "SELECT part FROM p ORDER BY i");
 
             // Schema: text columns compare regardless of case, as SQL Server's default collation does
             // (the rewrites above leave VARCHAR only in column types).

@@ -67,6 +67,12 @@ namespace Domain.Tests
             Assert.Equal("new.png", (await images.GetByKeyAsync("3-1")).Image);
             Assert.True(await images.DeleteByKeyAsync("3-1"));
             Assert.Null(await images.GetByKeyAsync("3-1"));
+
+            // Both bulk deletes keep token pictures.
+            Assert.True(await images.AddAsync(new DataImage { Id = "0x1", Image = "token.png" }));
+            Assert.True(images.AddDefault());
+            Assert.True(images.DeleteAll());
+            Assert.Equal(new[] { "0x1", "nft-7" }, (await images.GetAsync()).Select(i => i.Id).OrderBy(i => i));
         }
     }
 }

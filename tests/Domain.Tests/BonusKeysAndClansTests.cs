@@ -45,6 +45,7 @@ namespace Domain.Tests
             Assert.False(await clans.LeaveClan("leader"));
             Assert.True(await clans.LeaveClan("b"));
             Assert.False(await clans.KickClanMember("a", "leader"));
+            Assert.False(await clans.KickClanMember("leader", "Leader"));
             Assert.True(await clans.KickClanMember("leader", "a"));
             Assert.Null(await clans.GetCrimerWithClanInfoByCrimerAddress("a"));
 

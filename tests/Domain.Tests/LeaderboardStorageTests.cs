@@ -66,6 +66,8 @@ namespace Domain.Tests
             {
                 new CrimerMerkleProof(3, "0xa", 100, new List<string> { "0x01", "0x02" }),
                 new CrimerMerkleProof(3, "0xb", 50, new List<string> { "0x03" }),
+                // Long enough for its JSON to come back in several rows.
+                new CrimerMerkleProof(3, "0xc", 70, Enumerable.Range(0, 40).Select(i => "0x" + new string((char)('a' + i % 6), 64)).ToList()),
             };
 
             Assert.True(await proofs.SafeAdd(stored.ToJson()));
@@ -75,6 +77,7 @@ namespace Domain.Tests
             var read = await proofs.GetCrimerMerkleProofBySeasonNumber("0xb", 3);
             Assert.Equal((3, "0xb", 50), (read.SeasonNumber, read.CrimerAddress, read.TotalRewardForSeason));
             Assert.Equal(new[] { "0x03" }, read.CrimerMerkleTreeProofs);
+            Assert.Equal(stored[2].CrimerMerkleTreeProofs, (await proofs.GetCrimerMerkleProofBySeasonNumber("0xc", 3)).CrimerMerkleTreeProofs);
             Assert.Null(await proofs.GetCrimerMerkleProofBySeasonNumber("0xb", 4));
         }
     }

@@ -59,9 +59,9 @@ namespace Domain.Models.Repositories.Dapper
             using ( SqlConnection db = new SqlConnection( _connectionString ) )
             {
                 // FOR JSON returns a JSON array string, or null when no row matches. A large
-                // result can come back split across rows, and QuerySingleOrDefault throws on more
-                // than one row.
-                var crimerWithClanInfo = await db.QuerySingleOrDefaultAsync<string>( getCrimerMerkleProofBySeasonNumberQuery, parameter );
+                // result comes back split across rows, which are joined back in order; no match
+                // gives an empty string.
+                var crimerWithClanInfo = string.Concat( await db.QueryAsync<string>( getCrimerMerkleProofBySeasonNumberQuery, parameter ) );
                 return crimerWithClanInfo;
             }
         }

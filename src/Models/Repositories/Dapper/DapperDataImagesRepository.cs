@@ -171,9 +171,11 @@ namespace Domain.Models.Repositories.Dapper
         {
             using (IDbConnection db = new SqlConnection(_connectionString))
             {
-                // Spares only the row keyed template_image; keys starting with 0x or nft- are
-                // deleted here.
-                return db.Execute(@"DELETE FROM images WHERE Id <> 'template_image'") != 0;
+                // Spares the template image and every key starting with 0x or nft-, as
+                // DeleteAllAsync does.
+                return db.Execute(
+                           @"DELETE FROM images WHERE Id <> 'template_image' AND Id NOT LIKE '0x%' AND Id NOT LIKE 'nft-%'") !=
+                       0;
             }
         }
         public async Task<bool> DeleteAllAsync()
