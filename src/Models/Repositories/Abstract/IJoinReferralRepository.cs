@@ -10,6 +10,6 @@ namespace Domain.Models.Repositories.Abstract
         /// <summary>
         /// Day is a byte, so round days run 0 to 255.
         /// </summary>
-        Task<int> CountByDay(byte roundDayQueryAsync, string userAddress);
+        Task<int> CountByDay(byte roundDay, string userAddress);
     }
 }

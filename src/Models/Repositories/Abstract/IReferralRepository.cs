@@ -8,13 +8,13 @@ namespace Domain.Models.Repositories.Abstract
     {
         Task<bool> ContainsReferralAsync(string ip, string userAddress);
 
-        Task<int> CountByDay(byte roundDayQueryAsync, string userAddress);
+        Task<int> CountByDay(byte roundDay, string userAddress);
 
         /// <summary>
         /// Returns the referral rows for one user on one round day, given as byte.
         /// </summary>
         Task<IEnumerable<UserReferral>> GetAllByDayAsync(
-            byte roundDayQueryAsync,
+            byte roundDay,
             string userAddress);
     }
 }

@@ -107,12 +107,12 @@ namespace Domain.Models.Repositories.Dapper
         /// <summary>
         /// Counts rows for one user on one round day; returns 0 when there are none.
         /// </summary>
-        public async Task<int> CountByDay(byte roundDayQueryAsync, string userAddress)
+        public async Task<int> CountByDay(byte roundDay, string userAddress)
         {
             using IDbConnection db = new SqlConnection(_connectionString);
             return await db.ExecuteScalarAsync<int>("SELECT COUNT(*) FROM user_referrals_join where RoundDay=@RoundDay and UserAddress=@UserAddress", new
             {
-                RoundDay = roundDayQueryAsync,
+                RoundDay = roundDay,
                 UserAddress = userAddress
             });
         }

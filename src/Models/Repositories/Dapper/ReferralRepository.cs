@@ -107,12 +107,12 @@ namespace Domain.Models.Repositories.Dapper
         /// <summary>
         /// Counts one user's referrals on one round day; 0 when none.
         /// </summary>
-        public async Task<int> CountByDay(byte roundDayQueryAsync, string userAddress)
+        public async Task<int> CountByDay(byte roundDay, string userAddress)
         {
             using IDbConnection db = new SqlConnection(_connectionString);
             return await db.ExecuteScalarAsync<int>("SELECT COUNT(*) FROM user_referrals where RoundDay=@RoundDay and UserAddress=@UserAddress", new
             {
-                RoundDay = roundDayQueryAsync,
+                RoundDay = roundDay,
                 UserAddress = userAddress
             });
         }
@@ -120,12 +120,12 @@ namespace Domain.Models.Repositories.Dapper
         /// <summary>
         /// Same filter as CountByDay but returns full rows; empty when none match.
         /// </summary>
-        public async Task<IEnumerable<UserReferral>> GetAllByDayAsync(byte roundDayQueryAsync, string userAddress)
+        public async Task<IEnumerable<UserReferral>> GetAllByDayAsync(byte roundDay, string userAddress)
         {
             using IDbConnection db = new SqlConnection(_connectionString);
             return await db.QueryAsync<UserReferral>("SELECT * FROM user_referrals where RoundDay=@RoundDay and UserAddress=@UserAddress", new
             {
-                RoundDay = roundDayQueryAsync,
+                RoundDay = roundDay,
                 UserAddress = userAddress
             });
         }
