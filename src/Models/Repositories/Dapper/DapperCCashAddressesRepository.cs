@@ -105,10 +105,10 @@ namespace Domain.Models.Repositories.Dapper
         /// <summary>
         /// Adds an empty CCashAddresses row into the database.
         /// </summary>
-        /// <param name="Asset"></param>
+        /// <param name="asset"></param>
         /// <returns></returns>
-        public Task<bool> AddAsync( CCashAddresses Asset )
-            => Task.FromResult( Add( Asset ) );
+        public Task<bool> AddAsync( CCashAddresses asset )
+            => Task.FromResult( Add( asset ) );
 
         /// <summary>
         /// NOT IMPLEMENTED

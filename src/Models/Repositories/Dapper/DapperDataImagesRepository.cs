@@ -81,14 +81,14 @@ namespace Domain.Models.Repositories.Dapper
             }
         }
 
-        public async Task<bool> AddAsync(DataImage Asset)
+        public async Task<bool> AddAsync(DataImage asset)
         {
             using (IDbConnection db = new SqlConnection(_connectionString))
             {
-                if (Asset.Id != null &&
-                    (await db.QueryAsync<string>(@"SELECT Id FROM images WHERE Id = @Id", Asset)).Any())
-                    return await UpdateAsync(Asset);
-                await db.ExecuteAsync(@"INSERT INTO images VALUES (@Id, @Image)", Asset);
+                if (asset.Id != null &&
+                    (await db.QueryAsync<string>(@"SELECT Id FROM images WHERE Id = @Id", asset)).Any())
+                    return await UpdateAsync(asset);
+                await db.ExecuteAsync(@"INSERT INTO images VALUES (@Id, @Image)", asset);
                 return true;
             }
         }

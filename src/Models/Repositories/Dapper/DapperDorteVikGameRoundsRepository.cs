@@ -62,7 +62,7 @@ namespace Domain.Models.Repositories.Dapper
             throw new System.NotImplementedException();
         }
 
-        public async Task<bool> AddAsync( DorteVikGameRound Asset )
+        public async Task<bool> AddAsync( DorteVikGameRound asset )
         {
             // ActualRoundNumber is an identity column written explicitly, so IDENTITY_INSERT must
             // wrap the insert. All three statements run in one batch on the same connection. A
@@ -76,9 +76,9 @@ namespace Domain.Models.Repositories.Dapper
 
             using ( var db = new SqlConnection( _connectionString ) )
             {
-                // The Asset properties supply @ActualRoundNumber, @DorteVikGameAddress and
+                // The asset properties supply @ActualRoundNumber, @DorteVikGameAddress and
                 // @ContractRoundNumber by name.
-                var executed = await db.ExecuteAsync( query, Asset );
+                var executed = await db.ExecuteAsync( query, asset );
                 return executed == 1;
             }
         }

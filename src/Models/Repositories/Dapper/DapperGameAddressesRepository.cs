@@ -87,9 +87,9 @@ namespace Domain.Models.Repositories.Dapper
 
         }
 
-        public Task<bool> AddAsync(GameAddresses Asset)
+        public Task<bool> AddAsync(GameAddresses asset)
         {
-            return Task.FromResult(Add(Asset));
+            return Task.FromResult(Add(asset));
         }
 
         public bool Update(GameAddresses asset)

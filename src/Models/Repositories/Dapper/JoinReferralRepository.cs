@@ -46,12 +46,12 @@ namespace Domain.Models.Repositories.Dapper
             throw new NotImplementedException();
         }
 
-        public async Task<bool> AddAsync(UserReferral Asset)
+        public async Task<bool> AddAsync(UserReferral asset)
         {
             using IDbConnection db = new SqlConnection(_connectionString);
             // Positional insert of five values in the table's column order; no DateTime column is
             // written here.
-            await db.ExecuteAsync("INSERT INTO user_referrals_join VALUES(@RoundDay,@UserAddress, @CreatedByIp, @TxHash, @Type)", Asset);
+            await db.ExecuteAsync("INSERT INTO user_referrals_join VALUES(@RoundDay,@UserAddress, @CreatedByIp, @TxHash, @Type)", asset);
             // Always returns true; failures come through as exceptions.
             return true;
         }

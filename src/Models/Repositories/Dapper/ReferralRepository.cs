@@ -48,12 +48,12 @@ namespace Domain.Models.Repositories.Dapper
             throw new NotImplementedException();
         }
 
-        public async Task<bool> AddAsync(UserReferral Asset)
+        public async Task<bool> AddAsync(UserReferral asset)
         {
             using IDbConnection db = new SqlConnection(_connectionString);
             // Positional insert of six values; DateTime comes last and must stay last in the
             // table.
-            await db.ExecuteAsync("INSERT INTO user_referrals VALUES(@RoundDay,@UserAddress, @CreatedByIp, @TxHash, @Type, @DateTime)", Asset);
+            await db.ExecuteAsync("INSERT INTO user_referrals VALUES(@RoundDay,@UserAddress, @CreatedByIp, @TxHash, @Type, @DateTime)", asset);
             return true;
         }
 
