@@ -22,9 +22,9 @@ namespace Domain.Models.Repositories.Abstract
 
         Task SetDorteVikGamePoolsAsync(ContractAddress address);
 
-        Task SetCrimeBankInteraction(ContractAddress addresses);
+        Task SetCrimeBankInteraction(ContractAddress address);
 
-        Task SetCrimeAssetManager(ContractAddress addresses);
+        Task SetCrimeAssetManager(ContractAddress address);
 
         Task SetCrimerInfoAsync(ContractAddress address);
 
@@ -45,7 +45,7 @@ namespace Domain.Models.Repositories.Abstract
         /// <summary>
         /// Stage is set from an IntegerResponse, not a ContractAddress like the other setters.
         /// </summary>
-        Task SetStageAsync(IntegerResponse id);
+        Task SetStageAsync(IntegerResponse stage);
 
         Task<GameAddresses> GetCurrentGameAddressesAsync();
     }

@@ -336,7 +336,7 @@ namespace Domain.Models.Repositories.Dapper
         /// <summary>
         /// Stores the Result of the response as the stage of the current row.
         /// </summary>
-        public async Task SetStageAsync(IntegerResponse id)
+        public async Task SetStageAsync(IntegerResponse stage)
         {
             using (var db = new SqlConnection(_connectionString))
             {
@@ -344,7 +344,7 @@ namespace Domain.Models.Repositories.Dapper
                     @"update game_addresses set Stage=@stage  
                     where Id=(select max(Id) from game_addresses);";
 
-                await db.ExecuteAsync(query, new { stage = id.Result });
+                await db.ExecuteAsync(query, new { stage = stage.Result });
             }
         }
 
