@@ -75,14 +75,14 @@ namespace Domain.Models.Repositories.Dapper
             // Every row gets the same type, round and week; only crimer, value and reward vary per
             // item.
             var parameters = crimersWithValueAndReward
-                .Select(cwvar => new
+                .Select(crimerWithValueAndReward => new
                 {
                     Type = type,
                     Round = round,
                     Week = week,
-                    cwvar.Crimer,
-                    cwvar.Value,
-                    cwvar.Reward
+                    crimerWithValueAndReward.Crimer,
+                    crimerWithValueAndReward.Value,
+                    crimerWithValueAndReward.Reward
                 })
                 .ToList();
 
