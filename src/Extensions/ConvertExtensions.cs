@@ -49,11 +49,11 @@ namespace Domain.Extensions
             var processed = value.ToString(CultureInfo.InvariantCulture);
                  
             // Index of the first nonzero digit in the invariant-culture string.
-            var notNull = new Regex("[1-9]").Match(processed).Index;
+            var firstNonZero = new Regex("[1-9]").Match(processed).Index;
 
-            if (notNull + 2 < processed.Length)
+            if (firstNonZero + 2 < processed.Length)
             {
-                return Convert.ToDecimal(processed.Remove(notNull + 2), CultureInfo.InvariantCulture);
+                return Convert.ToDecimal(processed.Remove(firstNonZero + 2), CultureInfo.InvariantCulture);
             }
 
             // Short strings are already within two significant characters.
