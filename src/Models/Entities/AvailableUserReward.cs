@@ -10,12 +10,12 @@ namespace Domain.Models.Entities
         /// Parameter order differs from property order: name, reward flag, index, then dortevik
         /// flag.
         /// </summary>
-        public AvailableUserReward(string _poolName, bool hasReward, int _indexPool, bool _isDorteVik)
+        public AvailableUserReward(string poolName, bool hasReward, int indexPool, bool isDorteVikPool)
         {
-            PoolName = _poolName;
+            PoolName = poolName;
             HasReward = hasReward;
-            IndexPool = _indexPool;
-            IsDorteVikPool = _isDorteVik;
+            IndexPool = indexPool;
+            IsDorteVikPool = isDorteVikPool;
         }
     }
 }
