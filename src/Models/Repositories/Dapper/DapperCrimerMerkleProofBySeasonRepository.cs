@@ -61,8 +61,7 @@ namespace Domain.Models.Repositories.Dapper
                 // FOR JSON returns a JSON array string, or null when no row matches. A large
                 // result comes back split across rows, which are joined back in order; no match
                 // gives an empty string.
-                var crimerWithClanInfo = string.Concat( await db.QueryAsync<string>( getCrimerMerkleProofBySeasonNumberQuery, parameter ) );
-                return crimerWithClanInfo;
+                return string.Concat( await db.QueryAsync<string>( getCrimerMerkleProofBySeasonNumberQuery, parameter ) );
             }
         }
     }
