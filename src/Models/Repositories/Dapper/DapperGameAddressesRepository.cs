@@ -349,8 +349,8 @@ namespace Domain.Models.Repositories.Dapper
         }
 
         /// <summary>
-        /// Reads the current row: order by Id desc with top 1 picks the highest Id. Unlike GetAsync
-        /// it includes CCashFortuneWheel, and it returns null when the table is empty.
+        /// Reads the current row: order by Id desc with top 1 picks the highest Id. It returns null
+        /// when the table is empty.
         /// </summary>
         public async Task<GameAddresses> GetCurrentGameAddressesAsync()
         {
