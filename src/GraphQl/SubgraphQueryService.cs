@@ -100,14 +100,14 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<UserAssetsGraphResponse>(query);
-                var shouldReturnResult = res.AssetsStatistics;
+                var page = res.AssetsStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
+                if (!page.Any()) break;
+                result.AddRange(page);
                 // The cursor moves to the last id of this page. The query sends no orderBy, so
                 // this assumes the page comes back in id order. Otherwise records could be skipped
                 // or read twice.
-                lastId = shouldReturnResult.LastOrDefault()!.Id;
+                lastId = page.LastOrDefault()!.Id;
             }
             return result;
         }
@@ -157,10 +157,10 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<UserAssetsGraphResponse>(query);
-                var shouldReturnResult = res.AssetsStatistics;
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count;
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                var page = res.AssetsStatistics;
+                if (!page.Any()) break;
+                counter += page.Count;
+                lastId = page.LastOrDefault()?.Id;
             }
             return counter;
         }
@@ -334,11 +334,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<UserAssetsGraphResponse>(query);
-                var shouldReturnResult = res?.AssetsStatistics;
+                var page = res?.AssetsStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault()!.Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault()!.Id;
             }
             return result;
         }
@@ -411,10 +411,10 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<LootStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.LootStatistics;
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count;
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                var page = res.LootStatistics;
+                if (!page.Any()) break;
+                counter += page.Count;
+                lastId = page.LastOrDefault()?.Id;
             }
             return counter;
         }
@@ -533,10 +533,10 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<LootStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.LootStatistics;
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count;
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                var page = res.LootStatistics;
+                if (!page.Any()) break;
+                counter += page.Count;
+                lastId = page.LastOrDefault()?.Id;
             }
             return counter;
         }
@@ -658,11 +658,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<LootStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.LootStatistics;
+                var page = res.LootStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault()?.Id;
             }
             return result;
         }
@@ -702,11 +702,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<FundMoveStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.FundMoveStatistics;
+                var page = res.FundMoveStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault()?.Id;
             }
             return result;
         }
@@ -752,11 +752,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<FundMoveStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.FundMoveStatistics;
+                var page = res.FundMoveStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count;
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                if (!page.Any()) break;
+                counter += page.Count;
+                lastId = page.LastOrDefault()?.Id;
             }
             return counter;
         }
@@ -878,11 +878,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<ClaimRewardsStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.ClaimRewardsStatistics;
+                var page = res.ClaimRewardsStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count;
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                if (!page.Any()) break;
+                counter += page.Count;
+                lastId = page.LastOrDefault()?.Id;
             }
             return counter;
         }
@@ -966,11 +966,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<ReferralsStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.ReferralsStatistics;
+                var page = res.ReferralsStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault()?.Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault()?.Id;
             }
             return result;
         }
@@ -1010,11 +1010,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<ReferralsStatisticsGraphResponse>(query);
-                var shouldReturnResult = res.ReferralsStatistics;
+                var page = res.ReferralsStatistics;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault().Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault().Id;
             }
             return result;
         }
@@ -1267,11 +1267,11 @@ namespace Domain.GraphQl
 
                 var res = await _queryService.QueryAsync<CrimerInfoStorageIdsGraphResponse>(query);
                 // A null response counts as an empty page and ends the loop.
-                var shouldReturnResult = res?.CrimerInfoStorages ?? Enumerable.Empty<IdGraphModel>();
+                var page = res?.CrimerInfoStorages ?? Enumerable.Empty<IdGraphModel>();
 
-                if (!shouldReturnResult.Any()) break;
-                counter += shouldReturnResult.Count();
-                lastId = shouldReturnResult.Last().Id;
+                if (!page.Any()) break;
+                counter += page.Count();
+                lastId = page.Last().Id;
             }
             return counter;
         }
@@ -1386,9 +1386,9 @@ namespace Domain.GraphQl
                 };
     
                 var res = await _queryService.QueryAsync<CrimerInfoStorageGraphResponse>(query);
-                var shouldReturnResult = res?.crimerInfoStorages;
+                var page = res?.crimerInfoStorages;
 
-                foreach (var model in shouldReturnResult)
+                foreach (var model in page)
                 {
                     result.Add(model);
                 }
@@ -1442,11 +1442,11 @@ namespace Domain.GraphQl
                 };
     
                 var res = await _queryService.QueryAsync<CrimerInfoStorageGraphResponse>(query);
-                var shouldReturnResult = res?.crimerInfoStorages?? Enumerable.Empty<CrimerInfoStorageGraphModel>();
+                var page = res?.crimerInfoStorages?? Enumerable.Empty<CrimerInfoStorageGraphModel>();
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.Last().Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.Last().Id;
             }
             return result;
         }
@@ -1504,11 +1504,11 @@ namespace Domain.GraphQl
                 };
     
                 var res = await _queryService.QueryAsync<CrimerInfoStorageGraphResponse>(query);
-                var shouldReturnResult = res?.crimerInfoStorages?? Enumerable.Empty<CrimerInfoStorageGraphModel>();
+                var page = res?.crimerInfoStorages?? Enumerable.Empty<CrimerInfoStorageGraphModel>();
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.Last().Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.Last().Id;
             }
             return result;
         }
@@ -1589,11 +1589,11 @@ namespace Domain.GraphQl
                 };
 
                 var res = await _queryService.QueryAsync<GalvoViaHolderGraphResponse>(query);
-                var shouldReturnResult = res?.GalvoViaHolders;
+                var page = res?.GalvoViaHolders;
 
-                if (!shouldReturnResult.Any()) break;
-                result.AddRange(shouldReturnResult);
-                lastId = shouldReturnResult.LastOrDefault().Id;
+                if (!page.Any()) break;
+                result.AddRange(page);
+                lastId = page.LastOrDefault().Id;
             }
             return result;
         }
@@ -2055,10 +2055,10 @@ namespace Domain.GraphQl
             };
 
             var res = await _queryService.QueryAsync<GalvoViaHolderGraphResponse>(query);
-            var shouldReturnResult = res?.GalvoViaHolders;
+            var page = res?.GalvoViaHolders;
 
-            if (!shouldReturnResult.Any()) break;
-            result.AddRange(shouldReturnResult);
+            if (!page.Any()) break;
+            result.AddRange(page);
             skip += _first;
         }
         return result;
