@@ -1725,7 +1725,7 @@ namespace Domain.GraphQl
     /// <summary>
     /// The top `first` overall records, with no round filter, at a pinned block.
     /// </summary>
-    public async Task<List<CrimerOverallStatisticGraphModel>> GetFirstCrimerOverallStatisticsOrderByParam(CrimerOverallStatisticOrderByType crimerWeeklyStatisticOrderByType,
+    public async Task<List<CrimerOverallStatisticGraphModel>> GetFirstCrimerOverallStatisticsOrderByParam(CrimerOverallStatisticOrderByType crimerOverallStatisticOrderByType,
     Enums.OrderByDirectionType orderByDirection, int first, int? block = null)
     {
         if (!block.HasValue)
@@ -1733,7 +1733,7 @@ namespace Domain.GraphQl
             var meta = await GetMeta();
             block = meta.Block.Number;
         }
-        var orderBy = crimerWeeklyStatisticOrderByType.ToString();
+        var orderBy = crimerOverallStatisticOrderByType.ToString();
         var orderDirection = orderByDirection.ToString();
 
         var query = new GraphQLRequest()
@@ -1766,7 +1766,7 @@ namespace Domain.GraphQl
     /// <summary>
     /// All overall records in sorted order, paged by skip at one block.
     /// </summary>
-    public async Task<List<CrimerOverallStatisticGraphModel>> GetCrimerOverallStatisticsOrderByParam(CrimerOverallStatisticOrderByType crimerWeeklyStatisticOrderByType, 
+    public async Task<List<CrimerOverallStatisticGraphModel>> GetCrimerOverallStatisticsOrderByParam(CrimerOverallStatisticOrderByType crimerOverallStatisticOrderByType, 
         Enums.OrderByDirectionType orderByDirection, int? block = null)
     {
         if (!block.HasValue)
@@ -1774,7 +1774,7 @@ namespace Domain.GraphQl
             var meta = await GetMeta();
             block = meta.Block.Number;
         }
-        var orderBy = crimerWeeklyStatisticOrderByType.ToString();
+        var orderBy = crimerOverallStatisticOrderByType.ToString();
         var orderDirection = orderByDirection.ToString();
 
         var skip = 0;
@@ -1816,7 +1816,7 @@ namespace Domain.GraphQl
     /// <summary>
     /// The top `first` monthly records of a round at a pinned block.
     /// </summary>
-    public async Task<List<CrimerMonthlyStatisticGraphModel>> GetFirstCrimerMonthlyStatisticsOrderByParamWhereRound(int round, CrimerMonthlyStatisticOrderByType crimerWeeklyStatisticOrderByType,
+    public async Task<List<CrimerMonthlyStatisticGraphModel>> GetFirstCrimerMonthlyStatisticsOrderByParamWhereRound(int round, CrimerMonthlyStatisticOrderByType crimerMonthlyStatisticOrderByType,
     Enums.OrderByDirectionType orderByDirection, int first, int? block = null)
     {
         if (!block.HasValue)
@@ -1824,7 +1824,7 @@ namespace Domain.GraphQl
             var meta = await GetMeta();
             block = meta.Block.Number;
         }
-        var orderBy = crimerWeeklyStatisticOrderByType.ToString();
+        var orderBy = crimerMonthlyStatisticOrderByType.ToString();
         var orderDirection = orderByDirection.ToString();
 
         var query = new GraphQLRequest()
@@ -1858,14 +1858,14 @@ namespace Domain.GraphQl
     /// All monthly records of a round in sorted order, paged by skip at one block.
     /// </summary>
     public async Task<List<CrimerMonthlyStatisticGraphModel>> GetCrimerMonthlyStatisticsOrderByParamWhereRound(
-        int round, CrimerMonthlyStatisticOrderByType crimerWeeklyStatisticOrderByType, Enums.OrderByDirectionType orderByDirection, int? block = null)
+        int round, CrimerMonthlyStatisticOrderByType crimerMonthlyStatisticOrderByType, Enums.OrderByDirectionType orderByDirection, int? block = null)
     {
         if (!block.HasValue)
         {
             var meta = await GetMeta();
             block = meta.Block.Number;
         }
-        var orderBy = crimerWeeklyStatisticOrderByType.ToString();
+        var orderBy = crimerMonthlyStatisticOrderByType.ToString();
         var orderDirection = orderByDirection.ToString();
 
         var skip = 0;
