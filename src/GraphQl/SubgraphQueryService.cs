@@ -1084,7 +1084,7 @@ namespace Domain.GraphQl
                                    Enumerable.Empty<RewardsStatisticsGraphModel>();
             var queryUserStakeStatRes = await GetUserStakeStatisticsByPool(poolId, gameNumber, crimerAddress) ??
                                         Enumerable.Empty<RewardsStakeStatisticsGraphModel>();
-            var queryPendingRewards = await GetStakeStatisticsByPool(poolId, gameNumber, crimerAddress) ?? Enumerable.Empty<ClaimRewardsStatisticsGraphModel>();
+            var queryPendingRewards = await GetClaimRewardsStatisticsByPool(poolId, gameNumber, crimerAddress) ?? Enumerable.Empty<ClaimRewardsStatisticsGraphModel>();
             
             // Pool-wide rows are passed through one per record. They arrive ordered by roundDay
             // from the query.
@@ -1207,10 +1207,10 @@ namespace Domain.GraphQl
         }
         
         /// <summary>
-        /// Reads claim records, not stake records, despite the name. They are filtered by pool,
+        /// Reads claim records; they are filtered by pool,
         /// round and player.
         /// </summary>
-        private async Task<IEnumerable<ClaimRewardsStatisticsGraphModel>> GetStakeStatisticsByPool(BigInteger poolId,
+        private async Task<IEnumerable<ClaimRewardsStatisticsGraphModel>> GetClaimRewardsStatisticsByPool(BigInteger poolId,
             int gameNumber, string crimerAddress)
         {
             var query = new GraphQLRequest()
