@@ -1127,7 +1127,7 @@ namespace Domain.GraphQl
                 ClaimRewardsStatistics = queryPendingRewards?.Select(v => new ClaimRewardsStatistics()
                     {
                         Amount = v.Amount.ToHex(false),
-                        Time = DateTimeOffset.FromUnixTimeSeconds((long) v.Time).Date,
+                        Time = DateTimeOffset.FromUnixTimeSeconds(v.Time).Date,
                         Id = 0,
                         CrimerId = crimerAddress,
                         PayoutMode = (byte) v.PayoutMode,
