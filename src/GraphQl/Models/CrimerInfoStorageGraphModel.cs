@@ -79,9 +79,9 @@ namespace Domain.GraphQl.Models
         /// Both percentages apply to the same base and are summed, not compounded. Example: base
         /// 200, boosts 10 and 5 give 200 + 20 + 10 = 230.
         /// </summary>
-        private BigInteger CalculateBoost(BigInteger mainCharacteristic, BigInteger boost_1, BigInteger boost_2)
+        private BigInteger CalculateBoost(BigInteger mainCharacteristic, BigInteger boostPercent, BigInteger powerBoostPercent)
         {
-            return mainCharacteristic + CalculatePercentageFrom(mainCharacteristic, boost_1) + CalculatePercentageFrom(mainCharacteristic, boost_2);
+            return mainCharacteristic + CalculatePercentageFrom(mainCharacteristic, boostPercent) + CalculatePercentageFrom(mainCharacteristic, powerBoostPercent);
         }
 
         /// <summary>
