@@ -1358,10 +1358,10 @@ namespace Domain.GraphQl
         /// Sends one request per address, in input order. An address with no record adds nothing,
         /// and one with several records adds all of them.
         /// </summary>
-        public async Task<IEnumerable<CrimerInfoStorageGraphModel>> GetCrimerInfoStorageBySeasonNumberAndAddressList(int seasonNumber, IEnumerable<string> crimerAddress)
+        public async Task<IEnumerable<CrimerInfoStorageGraphModel>> GetCrimerInfoStorageBySeasonNumberAndAddressList(int seasonNumber, IEnumerable<string> crimerAddresses)
         {
             var result = new List<CrimerInfoStorageGraphModel>();
-            foreach (var ca in crimerAddress)
+            foreach (var crimerAddress in crimerAddresses)
             {
                 var query = new GraphQLRequest()
                 {
@@ -1381,7 +1381,7 @@ namespace Domain.GraphQl
                     Variables = new
                     {
                         seasonNumber,
-                        address = ca
+                        address = crimerAddress
                     }
                 };
     
