@@ -38,7 +38,7 @@ namespace Domain.Clans
             {
                 CrimerAddress = crimerAddress,
                 ClanId = await _crimersWithClanInfoRepository.GetMaxClanId() + 1,
-                ClanRole = 0
+                ClanRole = (int)ClanRoles.Leader
             };
 
             return await _crimersWithClanInfoRepository.AddAsync(crimerWithClanInfo);
@@ -47,8 +47,8 @@ namespace Domain.Clans
         {
             var leader_crimer_with_clan_info = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(leaderAddress);
 
-            // Only a role 0 player can disband, and every row of that clan is deleted.
-            if (leader_crimer_with_clan_info == null || leader_crimer_with_clan_info.ClanRole != 0)
+            // Only the Leader can disband, and every row of that clan is deleted.
+            if (leader_crimer_with_clan_info == null || leader_crimer_with_clan_info.ClanRole != (int)ClanRoles.Leader)
                 return false;
 
             return await _crimersWithClanInfoRepository.DeleteByClanIdAsync(leader_crimer_with_clan_info.ClanId);
@@ -72,7 +72,7 @@ namespace Domain.Clans
             {
                 CrimerAddress = crimerAddress,
                 ClanId = clanId,
-                ClanRole = 1
+                ClanRole = (int)ClanRoles.Member
             };
 
             return await _crimersWithClanInfoRepository.AddAsync(newMember);
@@ -81,8 +81,8 @@ namespace Domain.Clans
         {
             var member_clan_with_clan_info = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(crimerAddress);
 
-            // A role 0 player cannot leave and must hand over leadership or disband instead.
-            if (member_clan_with_clan_info == null || member_clan_with_clan_info.ClanRole == 0)
+            // The Leader cannot leave and must hand over leadership or disband instead.
+            if (member_clan_with_clan_info == null || member_clan_with_clan_info.ClanRole == (int)ClanRoles.Leader)
                 return false;
 
             return await _crimersWithClanInfoRepository.DeleteByCrimerAddressAsync(crimerAddress);
@@ -92,11 +92,11 @@ namespace Domain.Clans
             var oldClanLeader_crimerWithClanInfo = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(oldClanLeaderAddress);
             var newClanLeader_crimerWithClanInfo = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(newClanLeaderAddress);
 
-            // Both players must already have rows in the same clan, and the caller must hold role
-            // 0.
+            // Both players must already have rows in the same clan, and the caller must hold the
+            // Leader role.
             if (oldClanLeader_crimerWithClanInfo == null || newClanLeader_crimerWithClanInfo == null || 
                 oldClanLeader_crimerWithClanInfo.ClanId != newClanLeader_crimerWithClanInfo.ClanId || 
-                oldClanLeader_crimerWithClanInfo.ClanRole != 0)
+                oldClanLeader_crimerWithClanInfo.ClanRole != (int)ClanRoles.Leader)
                 return false;
 
 
