@@ -79,10 +79,10 @@ namespace Domain.Clans
         }
         public async Task<bool> LeaveClan(string crimerAddress)
         {
-            var member_clan_with_clan_info = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(crimerAddress);
+            var crimer_with_clan_info = await _crimersWithClanInfoRepository.GetByCrimerAddressAsync(crimerAddress);
 
             // The Leader cannot leave and must hand over leadership or disband instead.
-            if (member_clan_with_clan_info == null || member_clan_with_clan_info.ClanRole == (int)ClanRoles.Leader)
+            if (crimer_with_clan_info == null || crimer_with_clan_info.ClanRole == (int)ClanRoles.Leader)
                 return false;
 
             return await _crimersWithClanInfoRepository.DeleteByCrimerAddressAsync(crimerAddress);
