@@ -41,13 +41,13 @@ namespace Domain.Leaderboard
         /// </summary>
         public LeaderboardMerkleTools(IDictionary<string, int> rewards)
         {
-            var treeDepth = 0;
+            var innerNodeCount = 0;
             var n = 1;
-            // n becomes the smallest power of two at or above the count, and treeDepth counts the
-            // internal nodes, n-1. For 3 rewards, n=4, treeDepth=3 and the leaves are 4 to 7.
+            // n becomes the smallest power of two at or above the count, and innerNodeCount is the
+            // number of internal nodes, n-1. For 3 rewards, n=4, innerNodeCount=3 and the leaves are 4 to 7.
             while (n < rewards.Count())
             {
-                treeDepth += n;
+                innerNodeCount += n;
                 n += n;
             }
 
@@ -58,7 +58,7 @@ namespace Domain.Leaderboard
             var abiEncode = new ABIEncode();
 
             var count = 0;
-            for (var i = treeDepth + 1; i <= treeDepth + n; i++)
+            for (var i = innerNodeCount + 1; i <= innerNodeCount + n; i++)
             {
                 // Each leaf is keccak256 of the packed address and uint256. Empty slots use the
                 // zero address and 0.
@@ -71,7 +71,7 @@ namespace Domain.Leaderboard
 
             // Parents are built bottom-up so both children exist first. Each pair is hashed in
             // ascending byte order, so a verifier needs no left/right flags.
-            for (var i = treeDepth; i > 0; i--)
+            for (var i = innerNodeCount; i > 0; i--)
             {
                 if (IsLessOrEqual(_tree[i + i], _tree[i + i + 1]))
                 {
@@ -92,8 +92,8 @@ namespace Domain.Leaderboard
             _proofs = new List<ProofInfo>();
             for (var i = 0; i < rewardsList.Count; i++)
             {
-                // Leaf i sits at treeDepth+i+1.
-                _proofs.Add(new ProofInfo(rewardsList[i], GetProofs(treeDepth + i + 1)));
+                // Leaf i sits at innerNodeCount+i+1.
+                _proofs.Add(new ProofInfo(rewardsList[i], GetProofs(innerNodeCount + i + 1)));
             }
         }
 
