@@ -97,23 +97,23 @@ namespace Domain.Leaderboard
             }
         }
 
-        private List<string> GetProofs(int v)
+        private List<string> GetProofs(int node)
         {
             var proofs = new List<string>();
 
             // Collects the sibling at each level until the root is reached. For leaf 5 that is
             // node 4, then node 3.
-            while ((v / 2) > 0)
+            while ((node / 2) > 0)
             {
-                if (v % 2 == 0)
+                if (node % 2 == 0)
                 {
-                    proofs.Add(_tree[v + 1].ToHex(true));
+                    proofs.Add(_tree[node + 1].ToHex(true));
                 }
                 else
                 {
-                    proofs.Add(_tree[v - 1].ToHex(true));
+                    proofs.Add(_tree[node - 1].ToHex(true));
                 }
-                v = v / 2;
+                node = node / 2;
             }
 
             return proofs;
