@@ -46,16 +46,16 @@ namespace Domain.Leaderboard
                     block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => !_botAddresses.Contains(now.CrimerAddress) && now.TotalCrimerPower > 0))
+                        entry => !_botAddresses.Contains(entry.CrimerAddress) && entry.TotalCrimerPower > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.CrimerAddress,
-                    Value = now.TotalCrimerPower.ToString(),
+                    Crimer = entry.CrimerAddress,
+                    Value = entry.TotalCrimerPower.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -79,16 +79,16 @@ namespace Domain.Leaderboard
                     block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => !_botAddresses.Contains(now.Crimer) && now.DeltaOfPower > 0))
+                        entry => !_botAddresses.Contains(entry.Crimer) && entry.DeltaOfPower > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.DeltaOfPower.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.DeltaOfPower.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -110,16 +110,16 @@ namespace Domain.Leaderboard
                     block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => !_botAddresses.Contains(now.CrimerAddress) && now.TotalCrimerCoins > 0))
+                        entry => !_botAddresses.Contains(entry.CrimerAddress) && entry.TotalCrimerCoins > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.CrimerAddress,
-                    Value = now.TotalCrimerCoins.ToString(),
+                    Crimer = entry.CrimerAddress,
+                    Value = entry.TotalCrimerCoins.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -143,16 +143,16 @@ namespace Domain.Leaderboard
                     block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => !_botAddresses.Contains(now.Crimer) && now.DeltaOfCash > 0))
+                        entry => !_botAddresses.Contains(entry.Crimer) && entry.DeltaOfCash > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.DeltaOfCash.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.DeltaOfCash.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -174,16 +174,16 @@ namespace Domain.Leaderboard
                     block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => !_botAddresses.Contains(now.CrimerAddress) && now.CalculateVerifiedReferrals() > 0))
+                        entry => !_botAddresses.Contains(entry.CrimerAddress) && entry.CalculateVerifiedReferrals() > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.CrimerAddress,
-                    Value = now.CalculateVerifiedReferrals().ToString(),
+                    Crimer = entry.CrimerAddress,
+                    Value = entry.CalculateVerifiedReferrals().ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -205,18 +205,18 @@ namespace Domain.Leaderboard
             var crimers = await _subgraphQueryService.GetAllCrimerInfoStoragesByRound(round, block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 holders.TakeWhile(
-                        now => result.Count < rewards.Count)
+                        entry => result.Count < rewards.Count)
                     .Where(
-                        now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, now.Id) != null
-                               && !_botAddresses.Contains(now.Id)
-                               && now.Balance > 0))
+                        entry => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, entry.Id) != null
+                               && !_botAddresses.Contains(entry.Id)
+                               && entry.Balance > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Id,
-                    Value = now.Balance.ToString(),
+                    Crimer = entry.Id,
+                    Value = entry.Balance.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -239,18 +239,18 @@ namespace Domain.Leaderboard
             var crimers = await _subgraphQueryService.GetAllCrimerInfoStoragesByRound(round, block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => (result.Count != rewards.Count))
+                        entry => (result.Count != rewards.Count))
                     .Where(
-                        now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, now.Crimer) != null
-                               && !_botAddresses.Contains(now.Id)
-                               && now.Weapons > 0))
+                        entry => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, entry.Crimer) != null
+                               && !_botAddresses.Contains(entry.Id)
+                               && entry.Weapons > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.Weapons.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.Weapons.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -273,18 +273,18 @@ namespace Domain.Leaderboard
             var crimers = await _subgraphQueryService.GetAllCrimerInfoStoragesByRound(round, block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => (result.Count != rewards.Count))
+                        entry => (result.Count != rewards.Count))
                     .Where(
-                        now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, now.Crimer) != null
-                               && !_botAddresses.Contains(now.Crimer)
-                               && now.Weapons > 0))
+                        entry => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers, entry.Crimer) != null
+                               && !_botAddresses.Contains(entry.Crimer)
+                               && entry.Weapons > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.Weapons.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.Weapons.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -306,18 +306,18 @@ namespace Domain.Leaderboard
             var crimers = await _subgraphQueryService.GetAllCrimerInfoStoragesByRound(round, block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => (result.Count != rewards.Count))
+                        entry => (result.Count != rewards.Count))
                     .Where(
-                        now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers,now.Crimer) != null 
-                               && !_botAddresses.Contains(now.Id)
-                               && now.Perks > 0))
+                        entry => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers,entry.Crimer) != null 
+                               && !_botAddresses.Contains(entry.Id)
+                               && entry.Perks > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.Perks.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.Perks.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
@@ -340,18 +340,18 @@ namespace Domain.Leaderboard
             var crimers = await _subgraphQueryService.GetAllCrimerInfoStoragesByRound(round, block);
 
             var result = new List<CrimerWithValueAndReward>();
-            foreach (var now in
+            foreach (var entry in
                 graphResponse.TakeWhile(
-                        now => (result.Count != rewards.Count))
+                        entry => (result.Count != rewards.Count))
                     .Where(
-                        now => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers,now.Crimer) != null 
-                               && !_botAddresses.Contains(now.Crimer)
-                               && now.Perks > 0))
+                        entry => Domain.GraphQl.Models.CrimerInfoStorageGraphService.BinarySearchByAddress(crimers,entry.Crimer) != null 
+                               && !_botAddresses.Contains(entry.Crimer)
+                               && entry.Perks > 0))
             {
                 result.Add(new CrimerWithValueAndReward
                 {
-                    Crimer = now.Crimer,
-                    Value = now.Perks.ToString(),
+                    Crimer = entry.Crimer,
+                    Value = entry.Perks.ToString(),
                     Reward = (int) rewards[result.Count]
                 });
             }
