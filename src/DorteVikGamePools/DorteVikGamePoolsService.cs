@@ -451,8 +451,8 @@ namespace Domain.DorteVikGamePools
         }
 
         /// <summary>
-        /// rates is encoded as a dynamic array of uint values for one pool. Its length and contents
-        /// are checked only by the contract, not by this method.
+        /// rates is encoded as a fixed array of 30 uint256 values for one pool. A list of another
+        /// length fails during encoding; its contents are checked only by the contract.
         /// </summary>
         public Task<string> SetApyRateRequestAsync(BigInteger poolIndex, List<BigInteger> rates)
         {

@@ -658,8 +658,8 @@ namespace Domain.DorteVikPresale
         }
 
         /// <summary>
-        /// The argument is the key for the contract's per-address lookup, named returnValue1 as in
-        /// the contract. Each call reads one key only, and there is no way here to list all keys.
+        /// The argument is the key for the contract's per-address lookup, unnamed in the ABI and so
+        /// called returnValue1. Each call reads one key only, and there is no way here to list all keys.
         /// </summary>
         public Task<BigInteger> TokensBoughtQueryAsync(string returnValue1, BlockParameter blockParameter = null)
         {
