@@ -133,7 +133,4 @@ namespace Domain.Multicall.ContractDefinition
         [Parameter("bytes[]", "returnData", 2)]
         public virtual List<byte[]> ReturnData { get; set; }
     }
-
-    public partial class GetBlockHashOutputDTO : GetBlockHashOutputDTOBase { }
-
 }
