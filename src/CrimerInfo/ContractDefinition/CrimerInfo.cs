@@ -544,10 +544,7 @@ namespace Domain.CrimerInfo.ContractDefinition
         [Nethereum.ABI.FunctionEncoding.Attributes.Parameter("uint16", "seasonNumber", 7, false )]
         public virtual ushort SeasonNumber { get; set; }
     }
-}
 
-namespace Domain.CrimerInfo.ContractDefinition
-{
     public partial class EventAddNewCrimerByReferralEventDTO : EventAddNewCrimerByReferralEventDTOBase { }
 
     /// <summary>
