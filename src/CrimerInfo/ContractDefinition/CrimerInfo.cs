@@ -485,7 +485,7 @@ namespace Domain.CrimerInfo.ContractDefinition
     public class UpdateDailyBuyAssetLimitStatusEventDTOBase : Nethereum.ABI.FunctionEncoding.Attributes.IEventDTO
     {
         /// <summary>
-        /// This field has the same layout as UpdateDailyBuyAssetLimit, except that the third field
+        /// This event has the same layout as UpdateDailyBuyAssetLimit, except that the third field
         /// is a bool status.
         /// </summary>
         [Nethereum.ABI.FunctionEncoding.Attributes.Parameter("uint16", "roundNumber", 1, false )]
