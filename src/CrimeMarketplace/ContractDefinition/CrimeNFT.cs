@@ -1,7 +1,6 @@
 using System.Numerics;
 using Nethereum.Hex.HexTypes;
 using Nethereum.ABI.FunctionEncoding.Attributes;
-using System.Numerics;
 
 namespace Domain.CrimeMarketplace.ContractDefinition
 {

@@ -3,7 +3,6 @@ using System.Numerics;
 using Nethereum.Hex.HexTypes;
 using Nethereum.ABI.FunctionEncoding.Attributes;
 using Nethereum.Contracts;
-using System.Numerics;
 using Domain.CrimeMarketplace.ContractDefinition;
 
 namespace Domain.CrimeMarketplace.ContractDefinition

@@ -2,7 +2,6 @@ using System.Numerics;
 using Nethereum.Hex.HexTypes;
 using Nethereum.ABI.FunctionEncoding.Attributes;
 using Nethereum.Contracts;
-using System.Numerics;
 
 namespace Domain.CrimeMarketplace.ContractDefinition
 {

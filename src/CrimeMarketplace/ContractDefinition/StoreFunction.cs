@@ -3,7 +3,6 @@ using Nethereum.Hex.HexTypes;
 using Nethereum.ABI.FunctionEncoding.Attributes;
 using Nethereum.Contracts;
 using Domain.CrimeMarketplace.ContractDefinition;
-using System.Numerics;
 
 namespace Domain.CrimeMarketplace.ContractDefinition
 {
