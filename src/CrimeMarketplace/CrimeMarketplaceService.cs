@@ -414,8 +414,8 @@ namespace Domain.CrimeMarketplace
         }
 
         /// <summary>
-        /// Both keys go to the contract exactly as given. The ushort and byte types must match the
-        /// getter's ABI widths, or the encoded call selects a different function.
+        /// Both keys go to the contract exactly as given. The ushort and byte types match the widths
+        /// of the getter's uint16 and uint8 inputs.
         /// </summary>
         public Task<BigInteger> RollsAtDayQueryAsync(ushort returnValue1, byte returnValue2, BlockParameter blockParameter = null)
         {

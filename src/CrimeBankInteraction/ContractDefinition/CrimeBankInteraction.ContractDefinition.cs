@@ -10,8 +10,8 @@ using Nethereum.Contracts;
 namespace Domain.CrimeBankInteraction.ContractDefinition
 {
     /// <summary>
-    /// Deployment message for the bank contract. Its base class carries the constructor inputs that
-    /// are encoded after the bytecode.
+    /// Deployment message for the bank contract. Its base class carries only the bytecode; no
+    /// constructor inputs are encoded after it.
     /// </summary>
     public class CrimeBankInteractionDeployment : CrimeBankInteractionDeploymentBase
     {
