@@ -30,7 +30,7 @@ namespace Domain.Tests
             var gameAddress = game.ContractHandler.ContractAddress;
             await Chain.PutAnswerAsync(gameAddress, Chain.CallData("isRoundOpening()"), new ABIValue("bool", roundOpening));
             return await AssetManagerService.DeployContractAndGetServiceAsync(Chain.Web3,
-                new AssetManagerDeployment { Storage = storage.ContractAddress, Dortevikgameaddress = gameAddress });
+                new AssetManagerDeployment { Storage = storage.ContractAddress, DorteVikGameAddress = gameAddress });
         }
 
         [Fact]

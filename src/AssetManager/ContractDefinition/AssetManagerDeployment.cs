@@ -44,6 +44,6 @@ namespace Domain.AssetManager.ContractDefinition
         /// Position 2 of the constructor; the game contract address the catalogue is tied to.
         /// </summary>
         [Parameter("address", "dorteVikGameAddress_", 2)]
-        public virtual string Dortevikgameaddress { get; set; }
+        public virtual string DorteVikGameAddress { get; set; }
     }
 }
