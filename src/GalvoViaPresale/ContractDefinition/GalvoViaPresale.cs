@@ -277,8 +277,8 @@ namespace Domain.GalvoViaPresale.ContractDefinition
     public class WhitelistedUsersFunction : WhitelistedUsersFunctionBase { }
     
     /// <summary>
-    /// The "bool" in the attribute only names the ABI return type; the call result is decoded
-    /// through WhitelistedUsersOutputDTO, not through this message.
+    /// The "bool" in the attribute is the ABI return type that WhitelistedUsersQueryAsync decodes
+    /// the call result with; WhitelistedUsersOutputDTO is not needed for it.
     /// </summary>
     [Function("whitelistedUsers", "bool")]
     public class WhitelistedUsersFunctionBase : FunctionMessage
@@ -366,8 +366,8 @@ namespace Domain.GalvoViaPresale.ContractDefinition
     public class TokensBoughtFunctionBase : FunctionMessage
     {
         /// <summary>
-        /// Mapping key for the per-buyer purchased amount; the value comes back in
-        /// TokensBoughtOutputDTO.
+        /// Mapping key for the per-buyer purchased amount; TokensBoughtQueryAsync decodes the
+        /// value as the uint256 named in the Function attribute.
         /// </summary>
         [Parameter("address", "", 1)]
         public virtual string ReturnValue1 {get; set;}
