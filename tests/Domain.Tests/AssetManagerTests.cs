@@ -17,7 +17,7 @@ using Xunit;
 namespace Domain.Tests
 {
     /// <summary>
-    /// Storage, AssetManager and Multicall2 from their compiled code, with a stand-in as the game
+    /// Storage, AssetManager and Multicall from their compiled code, with a stand-in as the game
     /// contract that AssetManager asks isRoundOpening().
     /// </summary>
     public class AssetManagerTests
